@@ -12,11 +12,6 @@ namespace Spire.Cloud.Word.Sdk.Api
     /// </summary>
     public class ParagraphsApi : IParagraphsApi, IApiAccessor
     {
-        /// <summary>
-        /// The initial factory maps every response to null, which the calls below read as "no
-        /// error". Only the Configuration-based constructor replaces it with the configured
-        /// default.
-        /// </summary>
         private ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
@@ -29,21 +24,15 @@ namespace Spire.Cloud.Word.Sdk.Api
             // A null configuration is rejected at once with a plain Exception rather than an
             // ApiException.
             Configuration = configuration ?? throw new Exception("configuration should be initialized");
-            // Only this constructor installs the configured default factory, so error responses
-            // turn into exceptions on instances built this way.
             ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
         }
 
-        /// <summary>
-        /// This constructor never assigns ExceptionFactory, so it keeps the field default, which
-        /// returns null for every response. No response then raises an exception in the calls
-        /// below, whatever its status code, unless ExceptionFactory is set afterwards.
-        /// </summary>
         public ParagraphsApi(string appId, string appKey, string bathPath)
         {
             // A new Configuration is built from the three arguments, so instances created this way
             // do not share a Configuration object.
             Configuration = new Client.Configuration(appId, appKey, bathPath);
+            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
         }
 
         public string GetBasePath()

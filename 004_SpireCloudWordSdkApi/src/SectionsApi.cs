@@ -13,11 +13,6 @@ namespace Spire.Cloud.Word.Sdk.Api
     /// </summary>
     public class SectionsApi : ISectionsApi, IApiAccessor
     {
-        /// <summary>
-        /// The default factory returns null for every response, so no response turns into an
-        /// exception until a real factory is assigned. The appId/appKey constructor keeps this
-        /// default.
-        /// </summary>
         private ExceptionFactory _exceptionFactory = (name, response) => null;
 
         public SectionsApi(Configuration configuration)
@@ -33,9 +28,9 @@ namespace Spire.Cloud.Word.Sdk.Api
 
         public SectionsApi(string appId, string appKey, string bathPath = null)
         {
-            // The configuration is built from the credentials and optional base path, and
-            // ExceptionFactory keeps its field default.
+            // The configuration is built from the credentials and optional base path.
             Configuration = new Configuration(appId, appKey, bathPath);
+            ExceptionFactory = Configuration.DefaultExceptionFactory;
         }
         
         public string GetBasePath()

@@ -38,6 +38,7 @@ namespace Spire.Cloud.Word.Sdk.Api
         public WordDocumentApi(String appId, String appKey, string bathPath=null)
         {
             Configuration = new Spire.Cloud.Word.Sdk.Client.Configuration(appId, appKey, bathPath);
+            ExceptionFactory = Spire.Cloud.Word.Sdk.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

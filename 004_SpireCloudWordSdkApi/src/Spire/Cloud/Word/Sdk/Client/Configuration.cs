@@ -46,7 +46,7 @@ namespace Spire.Cloud.Word.Sdk.Client {
         public Configuration(string appId, string appKey, string basePath = "https://api.docservice.example") {
             AppId = appId;
             AppKey = appKey;
-            _baseUrl = basePath;
+            _baseUrl = basePath ?? "https://api.docservice.example";
             // The access token is requested from the same host as the API calls. The constructor
             // without credentials leaves this empty instead.
             _authBaseUrl = _baseUrl;
