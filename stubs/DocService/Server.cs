@@ -169,8 +169,9 @@ public sealed class Server : IDisposable
             default: // POST or PUT
                 var outputs = new List<string>();
                 if (!string.IsNullOrEmpty(Get(values, "destFilePath"))) outputs.Add(Resolve(Get(values, "destFilePath")));
-                if (!string.IsNullOrEmpty(Get(values, "destFolder")) && !string.IsNullOrEmpty(Get(values, "name")))
-                    outputs.Add(Resolve(Get(values, "destFolder").TrimEnd('/', '\\') + "/" + Get(values, "name")));
+                string outputName = Get(values, "name") is { Length: > 0 } named ? named : doc;
+                if (!string.IsNullOrEmpty(Get(values, "destFolder")) && !string.IsNullOrEmpty(outputName))
+                    outputs.Add(Resolve(Get(values, "destFolder").TrimEnd('/', '\\') + "/" + outputName));
                 if (endsAtDoc) outputs.Add(docFile);
 
                 if (entry == null) store[key] = entry = new Entry();
