@@ -12,6 +12,139 @@ namespace Spire.Cloud.Pdf.Sdk.Api
     /// </summary>
     public partial class PdfAcroFormApi : IPdfAcroFormApi, IApiAccessor
     {
+        private ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PdfAcroFormApi"/> class using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public PdfAcroFormApi(Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentException("The provided configuration is invalid.", "configuration");
+
+            this.Configuration = configuration;
+            this.ExceptionFactory = Spire.Cloud.Pdf.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PdfAcroFormApi"/> class
+        /// </summary>
+        /// <param name="appId">Application identifier (required)</param>
+        /// <param name="appKey">Application private key (required)</param>
+        /// <param name="baseUrl">API server base URL (optional)</param>
+        public PdfAcroFormApi(string appId, string appKey, string baseUrl = null)
+        {
+            if (appId == null) throw new ArgumentException("The provided appId is invalid.", "appId");
+            if (appKey == null) throw new ArgumentException("The provided appKey is invalid.", "appKey");
+
+            this.Configuration = new Configuration(appId, appKey, baseUrl);
+            this.ExceptionFactory = Spire.Cloud.Pdf.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        public Configuration Configuration { get; set; }
+
+        /// <summary>
+        /// Gets or sets the ExceptionFactory used to process exceptions returned by the API endpoint.
+        /// </summary>
+        public ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Returns the information in a PDF document
+        /// </summary>
+        /// <param name="name"></param>
+        /// <param name="folder"> (optional, default to null)</param>
+        /// <param name="storage"> (optional, default to null)</param>
+        /// <param name="password"> (optional, default to null)</param>
+        /// <returns>Fields</returns>
+        public Fields GetAllFieldsInformation (string name, string folder = null, string storage = null, string password = null)
+        {
+             ApiResponse<Fields> localVarResponse = GetAllFieldsInformationWithHttpInfo(name, folder, storage, password);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Updates the fields of a PDF document
+        /// </summary>
+        /// <param name="name">file name</param>
+        /// <param name="destFilePath">output file path.</param>
+        /// <param name="list">fields to update.</param>
+        /// <param name="folder">file folder.</param>
+        /// <param name="storage">file storage.</param>
+        /// <param name="password">file password.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Object>> UpdateFieldsAsyncWithHttpInfo (string name, string destFilePath, Fields list, string folder = null, string storage = null, string password = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling PdfAcroFormApi->UpdateFields");
+            if (destFilePath == null)
+                throw new ApiException(400, "Missing required parameter 'destFilePath' when calling PdfAcroFormApi->UpdateFields");
+            if (list == null)
+                throw new ApiException(400, "Missing required parameter 'list' when calling PdfAcroFormApi->UpdateFields");
+
+            var path = "/v1/pdf/{name}/field";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(new String[] { });
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(new String[] { });
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name));
+            queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "destFilePath", destFilePath));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            Object postBody = Configuration.ApiClient.Serialize(list);
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("UpdateFields", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Object>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                null);
+        }
+
+        /// <summary>
+        /// Updates a text box field of a PDF document
+        /// </summary>
+        /// <param name="name">file name</param>
+        /// <param name="destFilePath">output file path.</param>
+        /// <param name="fieldName">field name.</param>
+        /// <param name="textBoxField">Provide information about the form and texts to update.</param>
+        /// <param name="folder">file folder.</param>
+        /// <param name="storage">file storage.</param>
+        /// <param name="password">file password.</param>
+        public void UpdateTextBoxField (string name, string destFilePath, string fieldName, TextBoxField textBoxField, string folder = null, string storage = null, string password = null)
+        {
+             UpdateTextBoxFieldWithHttpInfo(name, destFilePath, fieldName, textBoxField, folder, storage, password);
+        }
+
         /// <summary>
         /// Returns the information in a PDF document
         /// </summary>
