@@ -149,16 +149,18 @@ public sealed class Server : IDisposable
         }
 
         store.TryGetValue(key, out var entry);
+        Reply reply;
         switch (method)
         {
             case "GET":
-                if (entry?.Kept != null) return Answer(entry.Kept);
-                if (entry?.Added != null) return Json(200, JsonArray(entry.Added));
                 bool download = endsAtDoc || (doc != null && segments.Skip(docIndex + 1).Any(s =>
                         s.Equals("download", StringComparison.OrdinalIgnoreCase) || s.Equals("convert", StringComparison.OrdinalIgnoreCase)))
                     || !string.IsNullOrEmpty(Get(values, "format")) || (segments.Length > 0 && Formats.Contains(segments[^1]));
-                if (doc != null && download) return new Reply(200, File.ReadAllBytes(docFile), "application/octet-stream");
-                return Message(404, $"nothing at {key}");
+                reply = entry?.Kept != null ? Answer(entry.Kept)
+                    : entry?.Added != null ? Json(200, JsonArray(entry.Added))
+                    : doc != null && download ? new Reply(200, File.ReadAllBytes(docFile), "application/octet-stream")
+                    : Message(404, $"nothing at {key}");
+                break;
 
             case "DELETE":
                 var below = store.Keys.Where(k => k.Equals(key, StringComparison.OrdinalIgnoreCase)
@@ -167,25 +169,28 @@ public sealed class Server : IDisposable
                 return below.Count > 0 ? new Reply(200, Array.Empty<byte>(), null) : Message(404, $"nothing at {key}");
 
             default: // POST or PUT
-                var outputs = new List<string>();
-                if (!string.IsNullOrEmpty(Get(values, "destFilePath"))) outputs.Add(Resolve(Get(values, "destFilePath")));
-                string outputName = Get(values, "name") is { Length: > 0 } named ? named : doc;
-                if (!string.IsNullOrEmpty(Get(values, "destFolder")) && !string.IsNullOrEmpty(outputName))
-                    outputs.Add(Resolve(Get(values, "destFolder").TrimEnd('/', '\\') + "/" + outputName));
-                if (endsAtDoc) outputs.Add(docFile);
-
                 if (entry == null) store[key] = entry = new Entry();
                 if (method == "PUT") entry.Kept = input;
                 else (entry.Added ??= new List<Item>()).Add(input);
-
-                byte[] content = docExists ? File.ReadAllBytes(docFile) : uploaded ?? Array.Empty<byte>();
-                foreach (var output in outputs)
-                {
-                    Directory.CreateDirectory(Path.GetDirectoryName(output));
-                    File.WriteAllBytes(output, content);
-                }
-                return Answer(input);
+                reply = Answer(input);
+                break;
         }
+        if (reply.Status != 200) return reply;
+
+        // The outputs that a successful request names now exist in storage.
+        var outputs = new List<string>();
+        if (!string.IsNullOrEmpty(Get(values, "destFilePath"))) outputs.Add(Resolve(Get(values, "destFilePath")));
+        string outputName = Get(values, "name") is { Length: > 0 } named ? named : doc;
+        if (!string.IsNullOrEmpty(Get(values, "destFolder")) && !string.IsNullOrEmpty(outputName))
+            outputs.Add(Resolve(Get(values, "destFolder").TrimEnd('/', '\\') + "/" + outputName));
+        if (endsAtDoc && method != "GET") outputs.Add(docFile);
+        byte[] content = docExists ? File.ReadAllBytes(docFile) : uploaded ?? Array.Empty<byte>();
+        foreach (var output in outputs)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(output));
+            File.WriteAllBytes(output, content);
+        }
+        return reply;
     }
 
     /// <summary>A storage path for a caller's relative path; never outside the storage folder.</summary>
