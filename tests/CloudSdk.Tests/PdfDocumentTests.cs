@@ -1,0 +1,174 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Spire.Cloud.Pdf.Sdk.Api;
+using Spire.Cloud.Pdf.Sdk.Client;
+using Spire.Cloud.Pdf.Sdk.Model;
+using Xunit;
+
+namespace CloudSdk.Tests
+{
+    [Collection("DocService")]
+    public class PdfDocumentTests
+    {
+        private readonly DocServiceFixture _service;
+
+        public PdfDocumentTests(DocServiceFixture service)
+        {
+            _service = service;
+        }
+
+        private Configuration NewConfiguration()
+        {
+            return new Configuration("app-id", "app-key", _service.Url);
+        }
+
+        private byte[] Stored(string path)
+        {
+            return File.ReadAllBytes(Path.Combine(_service.Storage, path));
+        }
+
+        /// <summary>What the stand-in keeps at a route (the input of the calls that reached it), read with a token of its own.</summary>
+        private string Received(string path)
+        {
+            using var http = new HttpClient { BaseAddress = new System.Uri(_service.Url) };
+            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "probe", ["client_secret"] = "probe" });
+            var token = JsonDocument.Parse(http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result).RootElement.GetProperty("access_token").GetString();
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+            return http.GetStringAsync(path).Result;
+        }
+
+        private static byte[] Bytes(Stream stream)
+        {
+            using var buffer = new MemoryStream();
+            stream.CopyTo(buffer);
+            return buffer.ToArray();
+        }
+
+        [Fact]
+        public async Task Bookmarks_UpdateReadAddListAndDelete()
+        {
+            var name = _service.PutDocument("pdf-bookmarks.pdf", new byte[] { 11, 12 });
+            var api = new PdfBookmarksApi(NewConfiguration());
+            api.UpdateBookmark(name, "pdf-bookmarks-updated.pdf", "0/1", new Bookmark { Title = "Intro", PageNumber = 2 });
+            var bookmark = await api.GetBookmarkInfoAsync(name, "0/1");
+            Assert.Equal(("Intro", 2), (bookmark.Title, bookmark.PageNumber));
+            Assert.Equal(new byte[] { 11, 12 }, Stored("pdf-bookmarks-updated.pdf"));
+
+            await api.AddBookmarkAsync(name, "pdf-bookmarks-added.pdf", null, new Bookmark { Title = "Added", PageNumber = 3 });
+            Assert.Equal("[{\"title\":\"Added\",\"pageNumber\":3}]", Received("v1/pdf/pdf-bookmarks.pdf/bookmarks"));
+            Assert.Equal(new byte[] { 11, 12 }, Stored("pdf-bookmarks-added.pdf"));
+            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-bookmarks.pdf/bookmarks", "{\"list\":[{\"title\":\"Seeded\",\"pageNumber\":1}]}");
+            Assert.Equal("Seeded", Assert.Single(api.GetBookmarksInfo(name).List).Title);
+
+            await api.DeleteBookmarkAsync(name, "pdf-bookmarks-updated.pdf", "0/1");
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBookmarkInfo(name, "0/1")).ErrorCode);
+            api.DeleteBookmarks(name, "pdf-bookmarks-updated.pdf");
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.GetBookmarksInfoAsync(name))).ErrorCode);
+        }
+
+        [Fact]
+        public async Task Convert_StoredDocumentsToStorageAndUploadsToStreams()
+        {
+            var name = _service.PutDocument("pdf-convert.pdf", new byte[] { 21, 22, 23 });
+            var api = new PdfConvertApi(NewConfiguration());
+            api.Convert(name, "pdf-converted/out.docx", "docx");
+            await api.ConvertToPngAsync(name, "pdf-converted/out.png", 96, 96);
+            Assert.Equal(new byte[] { 21, 22, 23 }, Stored("pdf-converted/out.docx"));
+            Assert.Equal(new byte[] { 21, 22, 23 }, Stored("pdf-converted/out.png"));
+
+            var answer = api.ConvertInRequestWithHttpInfo(new MemoryStream(new byte[] { 24, 25 }), "html");
+            Assert.Equal(200, answer.StatusCode);
+            Assert.Equal(new byte[] { 24, 25 }, Bytes(answer.Data));
+            Assert.Equal(new byte[] { 26 }, Bytes(await api.ConvertInRequestToPngAsync(new MemoryStream(new byte[] { 26 }), 72, 72)));
+        }
+
+        [Fact]
+        public async Task Document_CreateMergeSplitAndReadInfo()
+        {
+            var api = new PdfDocumentApi(NewConfiguration());
+            api.CreateEmptyDocument("pdf-empty.pdf", "pdf-documents");
+            Assert.Empty(Stored("pdf-documents/pdf-empty.pdf"));
+
+            var first = _service.PutDocument("pdf-first.pdf", new byte[] { 31, 32 });
+            _service.PutDocument("pdf-second.pdf");
+            await api.MergeDocumentAsync("pdf-merged.pdf", new List<string> { first, "pdf-second.pdf" });
+            Assert.True(File.Exists(Path.Combine(_service.Storage, "pdf-merged.pdf")));
+            Assert.Equal("{\"documentPaths\":[\"pdf-first.pdf\",\"pdf-second.pdf\"]}", Received("v1/pdf/pdf-merged.pdf"));
+            api.SplitDocument(first, "pdf-split/first-1.pdf");
+            Assert.Equal(new byte[] { 31, 32 }, Stored("pdf-split/first-1.pdf"));
+
+            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-first.pdf/info", "{\"name\":\"pdf-first.pdf\",\"pageCount\":3}");
+            var info = api.GetDocumentInfo(first);
+            Assert.Equal(("pdf-first.pdf", 3), (info.Name, info.PageCount));
+        }
+
+        [Fact]
+        public async Task Pages_AddReadAndDelete()
+        {
+            var name = _service.PutDocument("pdf-pages.pdf", new byte[] { 41 });
+            var api = new PdfPagesApi(NewConfiguration());
+            api.AddPage(name, "pdf-pages-out.pdf", new Page { Width = 595, Height = 842 });
+            Assert.Equal("[{\"width\":595.0,\"height\":842.0}]", Received("v1/pdf/pdf-pages.pdf/pages"));
+            Assert.Equal(new byte[] { 41 }, Stored("pdf-pages-out.pdf"));
+            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-pages.pdf/pages", "{\"list\":[{\"pageNumber\":1,\"width\":612,\"height\":792}]}");
+            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-pages.pdf/pages/1", "{\"pageNumber\":1,\"width\":612,\"height\":792}");
+
+            Assert.Equal(612, Assert.Single((await api.GetPagesInfoAsync(name)).List).Width);
+            var page = api.GetPageInfo(name, 1);
+            Assert.Equal((1, 612.0, 792.0), (page.PageNumber, page.Width, page.Height));
+            await api.DeletePageAsync(name, "pdf-pages-out.pdf", 1);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetPageInfo(name, 1)).ErrorCode);
+        }
+
+        [Fact]
+        public async Task Properties_SetReadAndDelete()
+        {
+            var name = _service.PutDocument("pdf-properties.pdf", new byte[] { 51 });
+            var api = new PdfPropertiesApi(NewConfiguration());
+            await api.AddOrUpdatePropertiesAsync(name, "pdf-properties-out.pdf", new DocumentProperties { Title = "Report", Author = "Ann" });
+            Assert.Equal(new byte[] { 51 }, Stored("pdf-properties-out.pdf"));
+            var properties = api.GetProperties(name);
+            Assert.Equal(("Report", "Ann", null), (properties.Title, properties.Author, properties.Subject));
+
+            api.DeleteProperties(name, "pdf-properties-out.pdf");
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.GetPropertiesAsync(name))).ErrorCode);
+        }
+
+        [Fact]
+        public async Task Security_EncryptAndDecryptUploadsAndStoredDocuments()
+        {
+            var api = new PdfSecurityApi(NewConfiguration());
+            var encrypted = api.EncryptDocumentInRequest(new MemoryStream(new byte[] { 61, 62 }), "user", "owner", "128", new List<string> { "Print", "CopyContent" });
+            Assert.Equal(new byte[] { 61, 62 }, Bytes(encrypted));
+            Assert.Equal(new byte[] { 63 }, Bytes(await api.DecryptDocumentInRequestAsync(new MemoryStream(new byte[] { 63 }), "user")));
+
+            var name = _service.PutDocument("pdf-secure.pdf", new byte[] { 64, 65 });
+            await api.EncryptDocumentInStorageAsync(name, "pdf-secure/encrypted.pdf", "user", "owner", permissionsFlags: new List<string> { "Print", "FillFields" });
+            Assert.Equal("{\"destFilePath\":\"pdf-secure/encrypted.pdf\",\"userPassword\":\"user\",\"ownerPassword\":\"owner\",\"permissionsFlags\":[\"Print\",\"FillFields\"]}",
+                Received("v1/pdf/pdf-secure.pdf/encrypt"));
+            api.DecryptDocumentInStorage("encrypted.pdf", "pdf-secure/decrypted.pdf", "owner", "pdf-secure");
+            Assert.Equal(new byte[] { 64, 65 }, Stored("pdf-secure/decrypted.pdf"));
+        }
+
+        [Fact]
+        public async Task Errors_MissingRequiredValuesAndAbsentDocuments()
+        {
+            var nowhere = new Configuration("app-id", "app-key", "http://127.0.0.1:9/");
+            Assert.Equal(400, Assert.Throws<ApiException>(() => new PdfPagesApi(nowhere).GetPageInfo("any.pdf", null)).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => new PdfDocumentApi(nowhere).MergeDocument("any.pdf", null)).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => new PdfPropertiesApi(nowhere).AddOrUpdateProperties("any.pdf", "out.pdf", null)).ErrorCode);
+            var noFile = await Assert.ThrowsAsync<ApiException>(() => new PdfSecurityApi(nowhere).EncryptDocumentInRequestAsync(null, "user", "owner"));
+            Assert.Equal((400, "Missing required parameter '_file' when calling PdfSecurityApi->EncryptDocumentInRequest"), (noFile.ErrorCode, noFile.Message));
+
+            var absent = await Assert.ThrowsAsync<ApiException>(() => new PdfConvertApi(NewConfiguration()).ConvertAsync("pdf-absent.pdf", "pdf-absent.docx", "docx"));
+            Assert.Equal(404, absent.ErrorCode);
+            Assert.Contains("pdf-absent.pdf", (string)absent.ErrorContent);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => new PdfSecurityApi(NewConfiguration()).DecryptDocumentInStorage("pdf-absent.pdf", "pdf-out.pdf", "owner")).ErrorCode);
+            Assert.False(File.Exists(Path.Combine(_service.Storage, "pdf-absent.docx")));
+        }
+    }
+}
