@@ -14,6 +14,1131 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
     /// </summary>
     public partial class ShapesApi : IShapesApi, IApiAccessor
     {
+        private ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ShapesApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public ShapesApi(Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentException("The provided configuration is invalid.", "configuration");
+
+            this.Configuration = configuration;
+            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ShapesApi"/> class
+        /// </summary>
+        /// <param name="appId">Application identifier (required)</param>
+        /// <param name="appKey">Application private key (required)</param>
+        /// <param name="baseUrl">API server base URL (optional)</param>
+        public ShapesApi(string appId, string appKey, string baseUrl = null)
+        {
+            if (appId == null) throw new ArgumentException("The provided appId is invalid.", "appId");
+            if (appKey == null) throw new ArgumentException("The provided appKey is invalid.", "appKey");
+
+            this.Configuration = new Configuration(appId, appKey, baseUrl);
+            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Gets or sets the ExceptionFactory used to process exceptions returned by the API endpoint.
+        /// </summary>
+        /// <value>A function to process exceptions.</value>
+        public ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Deletes the shape by the specified index; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Shapes</returns>
+        public Shapes DeleteSlideShape (string name, int? slideIndex, string shapeIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Shapes> localVarResponse = DeleteSlideShapeWithHttpInfo(name, slideIndex, shapeIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the shape by the specified index; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Shapes</returns>
+        public ApiResponse<Shapes> DeleteSlideShapeWithHttpInfo (string name, int? slideIndex, string shapeIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideShape");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideShape");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideShape");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideShape", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Shapes>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
+        }
+
+        /// <summary>
+        /// Deletes the shape by the specified index; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Shapes</returns>
+        public async System.Threading.Tasks.Task<Shapes> DeleteSlideShapeAsync (string name, int? slideIndex, string shapeIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Shapes> localVarResponse = await DeleteSlideShapeAsyncWithHttpInfo(name, slideIndex, shapeIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the shape by the specified index; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Shapes</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Shapes>> DeleteSlideShapeAsyncWithHttpInfo (string name, int? slideIndex, string shapeIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideShape");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideShape");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideShape");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideShape", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Shapes>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
+        }
+
+        /// <summary>
+        /// Deletes the given shapes of a slide; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapes">Indexes of the shapes to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Shapes</returns>
+        public Shapes DeleteSlideShapes (string name, int? slideIndex, string shapes = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Shapes> localVarResponse = DeleteSlideShapesWithHttpInfo(name, slideIndex, shapes, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given shapes of a slide; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapes">Indexes of the shapes to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Shapes</returns>
+        public ApiResponse<Shapes> DeleteSlideShapesWithHttpInfo (string name, int? slideIndex, string shapes = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideShapes");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideShapes");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            if (shapes != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "shapes", shapes)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideShapes", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Shapes>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
+        }
+
+        /// <summary>
+        /// Deletes the given shapes of a slide; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapes">Indexes of the shapes to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Shapes</returns>
+        public async System.Threading.Tasks.Task<Shapes> DeleteSlideShapesAsync (string name, int? slideIndex, string shapes = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Shapes> localVarResponse = await DeleteSlideShapesAsyncWithHttpInfo(name, slideIndex, shapes, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given shapes of a slide; returns the shapes left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapes">Indexes of the shapes to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Shapes</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Shapes>> DeleteSlideShapesAsyncWithHttpInfo (string name, int? slideIndex, string shapes = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideShapes");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideShapes");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            if (shapes != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "shapes", shapes)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideShapes", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Shapes>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
+        }
+
+        /// <summary>
+        /// Deletes the paragraph by the specified index; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Paragraphs</returns>
+        public Paragraphs DeleteSlideParagraph (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Paragraphs> localVarResponse = DeleteSlideParagraphWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the paragraph by the specified index; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Paragraphs</returns>
+        public ApiResponse<Paragraphs> DeleteSlideParagraphWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideParagraph");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideParagraph");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideParagraph");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideParagraph");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideParagraph", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Paragraphs>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
+        }
+
+        /// <summary>
+        /// Deletes the paragraph by the specified index; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Paragraphs</returns>
+        public async System.Threading.Tasks.Task<Paragraphs> DeleteSlideParagraphAsync (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Paragraphs> localVarResponse = await DeleteSlideParagraphAsyncWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the paragraph by the specified index; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Paragraphs</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Paragraphs>> DeleteSlideParagraphAsyncWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideParagraph");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideParagraph");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideParagraph");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideParagraph");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideParagraph", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Paragraphs>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
+        }
+
+        /// <summary>
+        /// Deletes the given paragraphs of a shape; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphs">Indexes of the paragraphs to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Paragraphs</returns>
+        public Paragraphs DeleteSlideParagraphs (string name, int? slideIndex, string shapeIndex, string paragraphs = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Paragraphs> localVarResponse = DeleteSlideParagraphsWithHttpInfo(name, slideIndex, shapeIndex, paragraphs, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given paragraphs of a shape; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphs">Indexes of the paragraphs to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Paragraphs</returns>
+        public ApiResponse<Paragraphs> DeleteSlideParagraphsWithHttpInfo (string name, int? slideIndex, string shapeIndex, string paragraphs = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideParagraphs");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideParagraphs");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideParagraphs");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            if (paragraphs != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "paragraphs", paragraphs)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideParagraphs", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Paragraphs>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
+        }
+
+        /// <summary>
+        /// Deletes the given paragraphs of a shape; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphs">Indexes of the paragraphs to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Paragraphs</returns>
+        public async System.Threading.Tasks.Task<Paragraphs> DeleteSlideParagraphsAsync (string name, int? slideIndex, string shapeIndex, string paragraphs = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Paragraphs> localVarResponse = await DeleteSlideParagraphsAsyncWithHttpInfo(name, slideIndex, shapeIndex, paragraphs, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given paragraphs of a shape; returns the paragraphs left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphs">Indexes of the paragraphs to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Paragraphs</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Paragraphs>> DeleteSlideParagraphsAsyncWithHttpInfo (string name, int? slideIndex, string shapeIndex, string paragraphs = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideParagraphs");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideParagraphs");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideParagraphs");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            if (paragraphs != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "paragraphs", paragraphs)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideParagraphs", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Paragraphs>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
+        }
+
+        /// <summary>
+        /// Deletes the portion by the specified index; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portionIndex">Portion index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Portions</returns>
+        public Portions DeleteSlideTextRange (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, int? portionIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Portions> localVarResponse = DeleteSlideTextRangeWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, portionIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the portion by the specified index; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portionIndex">Portion index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Portions</returns>
+        public ApiResponse<Portions> DeleteSlideTextRangeWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, int? portionIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideTextRange");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (portionIndex == null)
+                throw new ApiException(400, "Missing required parameter 'portionIndex' when calling ShapesApi->DeleteSlideTextRange");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}/portions/{portionIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            pathParams.Add("portionIndex", Configuration.ApiClient.ParameterToString(portionIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideTextRange", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Portions>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
+        }
+
+        /// <summary>
+        /// Deletes the portion by the specified index; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portionIndex">Portion index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Portions</returns>
+        public async System.Threading.Tasks.Task<Portions> DeleteSlideTextRangeAsync (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, int? portionIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Portions> localVarResponse = await DeleteSlideTextRangeAsyncWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, portionIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the portion by the specified index; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portionIndex">Portion index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Portions</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Portions>> DeleteSlideTextRangeAsyncWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, int? portionIndex, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideTextRange");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideTextRange");
+            if (portionIndex == null)
+                throw new ApiException(400, "Missing required parameter 'portionIndex' when calling ShapesApi->DeleteSlideTextRange");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}/portions/{portionIndex}";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            pathParams.Add("portionIndex", Configuration.ApiClient.ParameterToString(portionIndex)); // path parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideTextRange", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Portions>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
+        }
+
+        /// <summary>
+        /// Deletes the given portions of a paragraph; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portions">Indexes of the portions to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Portions</returns>
+        public Portions DeleteSlideTextRanges (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string portions = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Portions> localVarResponse = DeleteSlideTextRangesWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, portions, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given portions of a paragraph; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portions">Indexes of the portions to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Portions</returns>
+        public ApiResponse<Portions> DeleteSlideTextRangesWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string portions = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideTextRanges");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideTextRanges");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideTextRanges");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideTextRanges");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}/portions";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            if (portions != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "portions", portions)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideTextRanges", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Portions>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
+        }
+
+        /// <summary>
+        /// Deletes the given portions of a paragraph; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portions">Indexes of the portions to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Portions</returns>
+        public async System.Threading.Tasks.Task<Portions> DeleteSlideTextRangesAsync (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string portions = null, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Portions> localVarResponse = await DeleteSlideTextRangesAsyncWithHttpInfo(name, slideIndex, shapeIndex, paragraphIndex, portions, password, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Deletes the given portions of a paragraph; returns the portions left
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="paragraphIndex">Paragraph index</param>
+        /// <param name="portions">Indexes of the portions to delete, e.g. 1,2 (optional)</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse of Portions</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Portions>> DeleteSlideTextRangesAsyncWithHttpInfo (string name, int? slideIndex, string shapeIndex, int? paragraphIndex, string portions = null, string password = null, string folder = null, string storage = null)
+        {
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling ShapesApi->DeleteSlideTextRanges");
+            if (slideIndex == null)
+                throw new ApiException(400, "Missing required parameter 'slideIndex' when calling ShapesApi->DeleteSlideTextRanges");
+            if (shapeIndex == null)
+                throw new ApiException(400, "Missing required parameter 'shapeIndex' when calling ShapesApi->DeleteSlideTextRanges");
+            if (paragraphIndex == null)
+                throw new ApiException(400, "Missing required parameter 'paragraphIndex' when calling ShapesApi->DeleteSlideTextRanges");
+
+            var path = "/v1/powerpoint/{name}/slides/{slideIndex}/shapes/{shapeIndex}/paragraphs/{paragraphIndex}/portions";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // authentication (JWT) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            String[] httpHeaderAccepts = new string[] {
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            pathParams.Add("slideIndex", Configuration.ApiClient.ParameterToString(slideIndex)); // path parameter
+            pathParams.Add("shapeIndex", Configuration.ApiClient.ParameterToString(shapeIndex)); // path parameter
+            pathParams.Add("paragraphIndex", Configuration.ApiClient.ParameterToString(paragraphIndex)); // path parameter
+            if (portions != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "portions", portions)); // query parameter
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                    Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                    httpContentType);
+
+            HttpStatusCode _statusCode = response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteSlideTextRanges", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Portions>(
+                (int)_statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
+        }
+
+        /// <summary>
+        /// Gets the shape by the specified index
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Powerpoint.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Document name</param>
+        /// <param name="slideIndex">Slide index</param>
+        /// <param name="shapeIndex">Shape index</param>
+        /// <param name="password">Password for opening the document (optional)</param>
+        /// <param name="folder">Folder with the document (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ShapeBase</returns>
+        public ShapeBase GetSlideShape (string name, int? slideIndex, string shapeIndex, string password = null, string folder = null, string storage = null)
+        {
+             ApiResponse<ShapeBase> localVarResponse = GetSlideShapeWithHttpInfo(name, slideIndex, shapeIndex, password, folder, storage);
+             return localVarResponse.Data;
+        }
 
         /// <summary>
         /// Gets the shape by the specified index

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace Spire.Cloud.Powerpoint.Sdk.Model
+{
+    /// <summary>
+    /// The paragraphs of a shape
+    /// </summary>
+    [DataContract]
+    [JsonConverter(typeof(ListModelConverter))]
+    public class Paragraphs
+    {
+        /// <summary>
+        /// The paragraphs.
+        /// </summary>
+        [DataMember(Name="List", EmitDefaultValue=false)]
+        public List<Paragraph> List { get; set; }
+    }
+}
