@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Powerpoint.Sdk.Api;
 using Spire.Cloud.Powerpoint.Sdk.Client;
@@ -107,6 +109,117 @@ namespace CloudSdk.Tests
 
             AssertNotFound(() => api.GetSlideShape("absent.pptx", 0, "0"));
             AssertNotFound(() => api.DeleteSlideParagraphs("absent.pptx", 0, "0"));
+        }
+
+        [Fact]
+        public async Task DocumentProperties_SetReadAndDelete()
+        {
+            var name = _service.PutDocument("properties.pptx");
+            var api = new PropertiesApi(NewConfiguration());
+            api.SetPptDocumentProperties(name, new DocumentProperties { List = new List<DocumentProperty> { new DocumentProperty { Name = "Title", Value = "Plan" }, new DocumentProperty { Name = "Author", Value = "Ann" } } });
+            Assert.Equal(new[] { "Title=Plan", "Author=Ann" }, (await api.GetPptDocumentPropertiesAsync(name)).List.Select(p => p.Name + "=" + p.Value));
+
+            await api.SetPptDocumentPropertyAsync(name, "Company", new DocumentProperty { Name = "Company", Value = "Acme", BuiltIn = false });
+            Assert.Equal("Acme", api.GetPptDocumentProperty(name, "Company").Value);
+
+            api.DeletePptDocumentProperty(name, "Company");
+            AssertNotFound(() => api.GetPptDocumentProperty(name, "Company"));
+            await api.DeletePptDocumentPropertiesAsync(name);
+            AssertNotFound(() => api.GetPptDocumentProperties(name));
+        }
+
+        [Fact]
+        public async Task Slides_AddCopyMoveSetReadAndDelete()
+        {
+            var name = _service.PutDocument("slides.pptx");
+            var api = new SlidesApi(NewConfiguration());
+            api.AddSlide(name, 1, layoutAlias: "Blank");
+            await api.CopySlideAsync(name, 0, 2);
+            Assert.Equal(2, api.GetSlidesList(name).List.Count);
+            Assert.NotNull(api.MoveSlide(name, 0, 2));
+            Assert.NotNull(await api.ReorderManySlideAsync(name, "0,1", "1,0"));
+
+            await api.SetSlideAsync(name, 1, new Slide { Width = 720, LayoutSlide = "Title" });
+            var slide = api.GetSlide(name, 1);
+            Assert.Equal((720d, "Title"), (slide.Width.Value, slide.LayoutSlide));
+
+            api.DeleteSlideByIndex(name, 1);
+            AssertNotFound(() => api.GetSlide(name, 1));
+            await api.DeleteSlidesListAsync(name, "0,1");
+            AssertNotFound(() => api.GetSlidesList(name));
+        }
+
+        [Fact]
+        public async Task Slides_BackgroundAndComments()
+        {
+            var name = _service.PutDocument("background.pptx");
+            var api = new SlidesApi(NewConfiguration());
+            Assert.Equal("#FF0000", api.SetSlideBackgroundColor(name, 0, "#FF0000").Color);
+            await api.SetSlideBackgroundAsync(name, 0, new SlideBackground { Type = "Picture", Image = "images/back.png" });
+            var background = await api.GetSlideBackgroundAsync(name, 0);
+            Assert.Equal(("Picture", "images/back.png"), (background.Type, background.Image));
+            api.DeleteSlideBackground(name, 0);
+            AssertNotFound(() => api.GetSlideBackground(name, 0));
+
+            _service.Seed(HttpMethod.Post, "v1/powerpoint/background.pptx/slides/0/comments", "{\"Author\":\"Ann\",\"Text\":\"Nice\"}");
+            _service.Seed(HttpMethod.Put, "v1/powerpoint/background.pptx/slides/0/comments/1", "{\"Author\":\"Bob\",\"Text\":\"Shorter\"}");
+            Assert.Equal("Ann: Nice", api.GetSlideComments(name, 0).List.Select(c => c.Author + ": " + c.Text).Single());
+            await api.DeleteSlideCommentAsync(name, 0, 1);
+            AssertNotFound(() => api.DeleteSlideComment(name, 0, 1));
+            api.DeleteSlideComments(name, 0);
+            AssertNotFound(() => api.GetSlideComments(name, 0));
+        }
+
+        [Fact]
+        public async Task Slides_SaveAsStreamAndToPath()
+        {
+            var content = new byte[] { 4, 5, 6 };
+            var name = _service.PutDocument("saveslide.pptx", content);
+            var api = new SlidesApi(NewConfiguration());
+            api.SaveSlideAsToPath(name, 0, "pdf", "slides-out/slide.pdf", width: 800);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(_service.Storage, "slides-out", "slide.pdf")));
+
+            using var result = await api.SaveSlideAsAsync(name, 1, "png", new ExportOptions { DefaultRegularFont = "Arial" });
+            using var reader = new StreamReader(result);
+            Assert.Equal("{\"DefaultRegularFont\":\"Arial\"}", reader.ReadToEnd());
+        }
+
+        [Fact]
+        public async Task Tables_AddReadChangeAndDelete()
+        {
+            var name = _service.PutDocument("tables.pptx");
+            var api = new TableApi(NewConfiguration());
+            var added = api.AddSlideTable(name, 0, 10, 20, "30,30", "60,60", "a,b;c,d");
+            Assert.Equal((10d, 20d), (added.X.Value, added.Y.Value));
+
+            _service.Seed(HttpMethod.Put, "v1/powerpoint/tables.pptx/slides/0/tables/1", "{\"Name\":\"Prices\",\"Rows\":[{\"Height\":30,\"Cells\":[{\"Text\":\"a\"},{\"Text\":\"b\"}]}],\"Columns\":[{\"Width\":60},{\"Width\":60}]}");
+            var table = await api.GetSlideTableAsync(name, 0, "1");
+            Assert.Equal(("Prices", "b", 60d), (table.Name, table.Rows[0].Cells[1].Text, table.Columns[1].Width.Value));
+
+            Assert.NotNull(api.SetSlideTableCellFormat(name, 0, "1", new TableCell { RowIndex = 0, ColumnIndex = 1, FillColor = "#FFFF00" }));
+            Assert.NotNull(await api.SetSlideTableCellTextFormatAsync(name, 0, "1", "0:1", source: new Portion { FontBold = true }));
+            Assert.NotNull(api.MergeSlideTableCell(name, 0, "1", "0:0 -> 0:1"));
+            Assert.NotNull(await api.SplitSlideTableCellAsync(name, 0, "1", "0:0"));
+            Assert.NotNull(api.SetSlideTableColumnWidth(name, 0, "1", 1, 80));
+            Assert.NotNull(await api.SetSlideTableRowHeightAsync(name, 0, "1", 0, 40));
+
+            await api.DeleteSlideTableAsync(name, 0, "1");
+            AssertNotFound(() => api.GetSlideTable(name, 0, "1"));
+        }
+
+        [Fact]
+        public async Task PropertiesSlidesTablesErrors_MissingValueAndAbsentDocument()
+        {
+            var properties = new PropertiesApi("app-id", "app-key", _service.Url);
+            var slides = new SlidesApi(NewConfiguration());
+            var tables = new TableApi(NewConfiguration());
+            Assert.Equal(400, Assert.Throws<ApiException>(() => properties.GetPptDocumentProperty("any.pptx", null)).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => slides.MoveSlide("any.pptx", 0, null)).ErrorCode);
+            Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => tables.AddSlideTableAsync("any.pptx", 0, 1, 1, "1", "1", null))).ErrorCode);
+
+            AssertNotFound(() => properties.SetPptDocumentProperty("absent.pptx", "Title", new DocumentProperty { Value = "x" }));
+            AssertNotFound(() => slides.GetSlidesList("absent.pptx"));
+            AssertNotFound(() => tables.SetSlideTableRowHeight("absent.pptx", 0, "0", 0, 10));
         }
     }
 }

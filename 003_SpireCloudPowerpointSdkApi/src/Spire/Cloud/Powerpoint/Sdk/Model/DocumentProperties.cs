@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace Spire.Cloud.Powerpoint.Sdk.Model
+{
+    /// <summary>
+    /// The document properties of a presentation
+    /// </summary>
+    [DataContract]
+    [JsonConverter(typeof(ListModelConverter))]
+    public class DocumentProperties
+    {
+        /// <summary>
+        /// The properties.
+        /// </summary>
+        [DataMember(Name="List", EmitDefaultValue=false)]
+        public List<DocumentProperty> List { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace Spire.Cloud.Powerpoint.Sdk.Model
+{
+    /// <summary>
+    /// The comments of a slide
+    /// </summary>
+    [DataContract]
+    [JsonConverter(typeof(ListModelConverter))]
+    public class SlideComments
+    {
+        /// <summary>
+        /// The comments.
+        /// </summary>
+        [DataMember(Name="List", EmitDefaultValue=false)]
+        public List<SlideComment> List { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace Spire.Cloud.Powerpoint.Sdk.Model
+{
+    /// <summary>
+    /// The slides of a presentation
+    /// </summary>
+    [DataContract]
+    [JsonConverter(typeof(ListModelConverter))]
+    public class Slides
+    {
+        /// <summary>
+        /// The slides.
+        /// </summary>
+        [DataMember(Name="List", EmitDefaultValue=false)]
+        public List<Slide> List { get; set; }
+    }
+}
