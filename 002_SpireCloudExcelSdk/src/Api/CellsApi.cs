@@ -23,6 +23,50 @@ namespace Spire.Cloud.Excel.Sdk.Api
         public Spire.Cloud.Excel.Sdk.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="CellsApi"/> class using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public CellsApi(Spire.Cloud.Excel.Sdk.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentException("The provided configuration is invalid.", "configuration");
+
+            this.Configuration = configuration;
+            this.ExceptionFactory = Spire.Cloud.Excel.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CellsApi"/> class
+        /// </summary>
+        /// <param name="appId">Application identifier (required)</param>
+        /// <param name="appKey">Application private key (required)</param>
+        /// <param name="baseUrl">API server base URL (optional)</param>
+        public CellsApi(string appId, string appKey, string baseUrl = null)
+        {
+            if (appId == null) throw new ArgumentException("The provided appId is invalid.", "appId");
+            if (appKey == null) throw new ArgumentException("The provided appKey is invalid.", "appKey");
+
+            this.Configuration = new Spire.Cloud.Excel.Sdk.Client.Configuration(appId, appKey, baseUrl);
+            this.ExceptionFactory = Spire.Cloud.Excel.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        ///  Update the height of a single row.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">File name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="rowIndex">Row index. 1-based.</param>
+        /// <param name="height">New height of the row.</param>
+        /// <param name="folder">Folder name for input and output files.</param>
+        /// <param name="storage">Your Cloud Storage Name</param>
+        /// <returns>Row</returns>
+        public Spire.Cloud.Excel.Sdk.Model.Row UpdateRow(string name, string sheetName, int? rowIndex, double? height = default(double?), string folder = default(string), string storage = default(string))
+        {
+             ApiResponse<Spire.Cloud.Excel.Sdk.Model.Row> localVarResponse = UpdateRowWithHttpInfo(name, sheetName, rowIndex, height, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Synchronous form of the row-height update, returning the full response. It sends a POST
         /// with no body: every input goes into the path or the query string. The required arguments
         /// are checked before any request is built, so a null one fails locally with status 400 and
@@ -766,6 +810,192 @@ namespace Spire.Cloud.Excel.Sdk.Api
             // Takes the same block arguments as MergeCells, but the response is discarded, so only
             // an exception reports failure.
             UnMergeCellsWithHttpInfo(name, sheetName, startRow, startColumn, totalRows, totalColumns, folder, storage);
+        }
+
+        /// <summary>
+        ///  UnMerge cells.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">File name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="startRow">Start row. 1-based</param>
+        /// <param name="startColumn">Start column. 1-based</param>
+        /// <param name="totalRows">Total rows</param>
+        /// <param name="totalColumns">Total columns</param>
+        /// <param name="folder">Folder name for input and output files.</param>
+        /// <param name="storage">Your Cloud Storage Name</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public Spire.Cloud.Excel.Sdk.Client.ApiResponse<Object> UnMergeCellsWithHttpInfo(string name, string sheetName, int? startRow, int? startColumn, int? totalRows, int? totalColumns, string folder = default(string), string storage = default(string))
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'name' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'sheetName' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'startRow' is set
+            if (startRow == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'startRow' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'startColumn' is set
+            if (startColumn == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'startColumn' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'totalRows' is set
+            if (totalRows == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'totalRows' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'totalColumns' is set
+            if (totalColumns == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'totalColumns' when calling CellsApi->UnMergeCells");
+
+            var localVarPath = "/{name}/worksheets/{sheetName}/cells/unmerge";
+            var localVarPathParams = new Dictionary<String, String>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+            Object localVarPostBody = null;
+
+            string[] localVarHttpContentTypes = new string[] {
+            };
+            string localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            string[] localVarHttpHeaderAccepts = new string[] {
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // path parameters
+            if (name != null) localVarPathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) localVarPathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            // query parameters
+            if (startRow != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "startRow", startRow)); // query parameter
+            if (startColumn != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "startColumn", startColumn)); // query parameter
+            if (totalRows != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "totalRows", totalRows)); // query parameter
+            if (totalColumns != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "totalColumns", totalColumns)); // query parameter
+            if (folder != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                localVarHeaderParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse) Configuration.ApiClient.CallApi(localVarPath,
+                Method.POST, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType);
+
+            int localVarStatusCode = (int) localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("UnMergeCells", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new Spire.Cloud.Excel.Sdk.Client.ApiResponse<Object>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                null);
+        }
+
+        /// <summary>
+        ///  UnMerge cells.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">File name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="startRow">Start row. 1-based</param>
+        /// <param name="startColumn">Start column. 1-based</param>
+        /// <param name="totalRows">Total rows</param>
+        /// <param name="totalColumns">Total columns</param>
+        /// <param name="folder">Folder name for input and output files.</param>
+        /// <param name="storage">Your Cloud Storage Name</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task UnMergeCellsAsync(string name, string sheetName, int? startRow, int? startColumn, int? totalRows, int? totalColumns, string folder = default(string), string storage = default(string))
+        {
+             await UnMergeCellsAsyncWithHttpInfo(name, sheetName, startRow, startColumn, totalRows, totalColumns, folder, storage);
+        }
+
+        /// <summary>
+        ///  UnMerge cells.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">File name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="startRow">Start row. 1-based</param>
+        /// <param name="startColumn">Start column. 1-based</param>
+        /// <param name="totalRows">Total rows</param>
+        /// <param name="totalColumns">Total columns</param>
+        /// <param name="folder">Folder name for input and output files.</param>
+        /// <param name="storage">Your Cloud Storage Name</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<Spire.Cloud.Excel.Sdk.Client.ApiResponse<Object>> UnMergeCellsAsyncWithHttpInfo(string name, string sheetName, int? startRow, int? startColumn, int? totalRows, int? totalColumns, string folder = default(string), string storage = default(string))
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'name' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'sheetName' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'startRow' is set
+            if (startRow == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'startRow' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'startColumn' is set
+            if (startColumn == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'startColumn' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'totalRows' is set
+            if (totalRows == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'totalRows' when calling CellsApi->UnMergeCells");
+            // verify the required parameter 'totalColumns' is set
+            if (totalColumns == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'totalColumns' when calling CellsApi->UnMergeCells");
+
+            var localVarPath = "/{name}/worksheets/{sheetName}/cells/unmerge";
+            var localVarPathParams = new Dictionary<String, String>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+            Object localVarPostBody = null;
+
+            string[] localVarHttpContentTypes = new string[] {
+            };
+            string localVarHttpContentType = Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            string[] localVarHttpHeaderAccepts = new string[] {
+            };
+            String localVarHttpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            // path parameters
+            if (name != null) localVarPathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) localVarPathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            // query parameters
+            if (startRow != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "startRow", startRow)); // query parameter
+            if (startColumn != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "startColumn", startColumn)); // query parameter
+            if (totalRows != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "totalRows", totalRows)); // query parameter
+            if (totalColumns != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "totalColumns", totalColumns)); // query parameter
+            if (folder != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) localVarQueryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                localVarHeaderParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarPath,
+                Method.POST, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType);
+
+            int localVarStatusCode = (int) localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("UnMergeCells", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new Spire.Cloud.Excel.Sdk.Client.ApiResponse<Object>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                null);
         }
     }
 }

@@ -792,6 +792,168 @@ namespace Spire.Cloud.Excel.Sdk.Api
              SetBackgroundWithHttpInfo(name, sheetName, picPath, folder, _file, storage);
 
         }
+
+        /// <summary>
+        /// Set a worksheet background
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="picPath">Picture path (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="_file">File to set background (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Object</returns>
+        public ApiResponse<Object> SetBackgroundWithHttpInfo (string name, string sheetName, string picPath = null, string folder = null, Stream _file = null, string storage = null)
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling WorksheetsApi->SetBackground");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new ApiException(400, "Missing required parameter 'sheetName' when calling WorksheetsApi->SetBackground");
+
+            var path = "/{name}/worksheets/{sheetName}/background";
+
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            // to determine the Content-Type header
+            String[] contentTypes = new String[] {
+                "multipart/form-data"
+            };
+            String contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
+
+            // to determine the Accept header
+            String[] accepts = new String[] {
+            };
+            String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (accept != null)
+                headerParams.Add("Accept", accept);
+
+            if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) pathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            if (picPath != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "picPath", picPath)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+            if (_file != null) fileParams.Add("file", Configuration.ApiClient.ParameterToFile("file", _file));
+
+            // authentication (Bearer token)
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+            }
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("SetBackground", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Object>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                null);
+        }
+
+        /// <summary>
+        /// Set a worksheet background
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="picPath">Picture path (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="_file">File to set background (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task SetBackgroundAsync (string name, string sheetName, string picPath = null, string folder = null, Stream _file = null, string storage = null)
+        {
+             await SetBackgroundAsyncWithHttpInfo(name, sheetName, picPath, folder, _file, storage);
+        }
+
+        /// <summary>
+        /// Set a worksheet background
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="picPath">Picture path (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="_file">File to set background (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of ApiResponse (Object)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Object>> SetBackgroundAsyncWithHttpInfo (string name, string sheetName, string picPath = null, string folder = null, Stream _file = null, string storage = null)
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling WorksheetsApi->SetBackground");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new ApiException(400, "Missing required parameter 'sheetName' when calling WorksheetsApi->SetBackground");
+
+            var path = "/{name}/worksheets/{sheetName}/background";
+
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            // to determine the Content-Type header
+            String[] contentTypes = new String[] {
+                "multipart/form-data"
+            };
+            String contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
+
+            // to determine the Accept header
+            String[] accepts = new String[] {
+            };
+            String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (accept != null)
+                headerParams.Add("Accept", accept);
+
+            if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) pathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            if (picPath != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "picPath", picPath)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+            if (_file != null) fileParams.Add("file", Configuration.ApiClient.ParameterToFile("file", _file));
+
+            // authentication (Bearer token)
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+            }
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("SetBackground", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Object>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                null);
+        }
 		
     }
 }

@@ -16,6 +16,149 @@ namespace Spire.Cloud.Excel.Sdk.Api
     /// </summary>
     public partial class WorksheetsApi : IWorksheetsApi, IApiAccessor
     {
+        private ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WorksheetsApi"/> class using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public WorksheetsApi(Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentException("The provided configuration is invalid.", "configuration");
+
+            this.Configuration = configuration;
+            this.ExceptionFactory = Spire.Cloud.Excel.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WorksheetsApi"/> class
+        /// </summary>
+        /// <param name="appId">Application identifier (required)</param>
+        /// <param name="appKey">Application private key (required)</param>
+        /// <param name="baseUrl">API server base URL (optional)</param>
+        public WorksheetsApi(string appId, string appKey, string baseUrl = null)
+        {
+            if (appId == null) throw new ArgumentException("The provided appId is invalid.", "appId");
+            if (appKey == null) throw new ArgumentException("The provided appKey is invalid.", "appKey");
+
+            this.Configuration = new Spire.Cloud.Excel.Sdk.Client.Configuration(appId, appKey, baseUrl);
+            this.ExceptionFactory = Spire.Cloud.Excel.Sdk.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Gets or sets the ExceptionFactory used to process exceptions returned by the API endpoint.
+        /// </summary>
+        /// <value>A function to to process exceptions.</value>
+        public ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Get the named ranges of a workbook.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">name</param>
+        /// <param name="folder">folder (optional)</param>
+        /// <param name="storage">storage (optional)</param>
+        /// <returns>Ranges</returns>
+        public Ranges GetNamedRanges (string name, string folder = null, string storage = null)
+        {
+             ApiResponse<Ranges> localVarResponse = GetNamedRangesWithHttpInfo(name, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get the named ranges of a workbook.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">name</param>
+        /// <param name="folder">folder (optional)</param>
+        /// <param name="storage">storage (optional)</param>
+        /// <returns>ApiResponse of Ranges</returns>
+        public ApiResponse<Ranges> GetNamedRangesWithHttpInfo (string name, string folder = null, string storage = null)
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling WorksheetsApi->GetNamedRanges");
+
+            var path = "/{name}/worksheets/ranges";
+
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            // to determine the Content-Type header
+            String[] contentTypes = new String[] {
+            };
+            String contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
+
+            // to determine the Accept header
+            String[] accepts = new String[] {
+            };
+            String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (accept != null)
+                headerParams.Add("Accept", accept);
+
+            if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            // authentication (Bearer token)
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+            }
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GetNamedRanges", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Ranges>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Ranges) Configuration.ApiClient.Deserialize(response, typeof(Ranges)));
+        }
+
+        /// <summary>
+        /// Get the named ranges of a workbook.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">name</param>
+        /// <param name="folder">folder (optional)</param>
+        /// <param name="storage">storage (optional)</param>
+        /// <returns>Task of Ranges</returns>
+        public async System.Threading.Tasks.Task<Ranges> GetNamedRangesAsync (string name, string folder = null, string storage = null)
+        {
+             ApiResponse<Ranges> localVarResponse = await GetNamedRangesAsyncWithHttpInfo(name, folder, storage);
+             return localVarResponse.Data;
+        }
+
         /// <summary>
         /// Async variant of the named-ranges call: it lists the named ranges of the stored workbook
         /// given by name, and folder and storage are optional. A null name throws ApiException(400)
@@ -842,6 +985,201 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(MergedCell) Configuration.ApiClient.Deserialize(localVarResponse, typeof(MergedCell)));
             
+        }
+
+        /// <summary>
+        /// Get single merged cell from worksheet by index.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="mergedCellIndex">Merged cell index</param>
+        /// <param name="folder">folder (optional)</param>
+        /// <param name="storage">storage (optional)</param>
+        /// <returns>Task of MergedCell</returns>
+        public async System.Threading.Tasks.Task<MergedCell> GetMergedCellAsync (string name, string sheetName, int? mergedCellIndex, string folder = null, string storage = null)
+        {
+             ApiResponse<MergedCell> localVarResponse = await GetMergedCellAsyncWithHttpInfo(name, sheetName, mergedCellIndex, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get single merged cell from worksheet by index.
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">name</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="mergedCellIndex">Merged cell index</param>
+        /// <param name="folder">folder (optional)</param>
+        /// <param name="storage">storage (optional)</param>
+        /// <returns>Task of ApiResponse (MergedCell)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<MergedCell>> GetMergedCellAsyncWithHttpInfo (string name, string sheetName, int? mergedCellIndex, string folder = null, string storage = null)
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling WorksheetsApi->GetMergedCell");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new ApiException(400, "Missing required parameter 'sheetName' when calling WorksheetsApi->GetMergedCell");
+            // verify the required parameter 'mergedCellIndex' is set
+            if (mergedCellIndex == null)
+                throw new ApiException(400, "Missing required parameter 'mergedCellIndex' when calling WorksheetsApi->GetMergedCell");
+
+            var path = "/{name}/worksheets/{sheetName}/mergedCells/{mergedCellIndex}";
+
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            // to determine the Content-Type header
+            String[] contentTypes = new String[] {
+            };
+            String contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
+
+            // to determine the Accept header
+            String[] accepts = new String[] {
+            };
+            String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (accept != null)
+                headerParams.Add("Accept", accept);
+
+            if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) pathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            if (mergedCellIndex != null) pathParams.Add("mergedCellIndex", Configuration.ApiClient.ParameterToString(mergedCellIndex)); // path parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            // authentication (Bearer token)
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+            }
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GetMergedCell", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<MergedCell>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (MergedCell) Configuration.ApiClient.Deserialize(response, typeof(MergedCell)));
+        }
+
+        /// <summary>
+        /// Add a new worksheet
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="position">Worksheet position (optional)</param>
+        /// <param name="sheettype">Worksheet type (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Worksheets</returns>
+        public Worksheets PutAddNewWorksheet (string name, string sheetName, int? position = null, string sheettype = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Worksheets> localVarResponse = PutAddNewWorksheetWithHttpInfo(name, sheetName, position, sheettype, folder, storage);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Add a new worksheet
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="position">Worksheet position (optional)</param>
+        /// <param name="sheettype">Worksheet type (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>ApiResponse of Worksheets</returns>
+        public ApiResponse<Worksheets> PutAddNewWorksheetWithHttpInfo (string name, string sheetName, int? position = null, string sheettype = null, string folder = null, string storage = null)
+        {
+            // verify the required parameter 'name' is set
+            if (name == null)
+                throw new ApiException(400, "Missing required parameter 'name' when calling WorksheetsApi->PutAddNewWorksheet");
+            // verify the required parameter 'sheetName' is set
+            if (sheetName == null)
+                throw new ApiException(400, "Missing required parameter 'sheetName' when calling WorksheetsApi->PutAddNewWorksheet");
+
+            var path = "/{name}/worksheets/{sheetName}";
+
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
+
+            // to determine the Content-Type header
+            String[] contentTypes = new String[] {
+            };
+            String contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
+
+            // to determine the Accept header
+            String[] accepts = new String[] {
+            };
+            String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (accept != null)
+                headerParams.Add("Accept", accept);
+
+            if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name)); // path parameter
+            if (sheetName != null) pathParams.Add("sheetName", Configuration.ApiClient.ParameterToString(sheetName)); // path parameter
+            if (position != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "position", position)); // query parameter
+            if (sheettype != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "sheettype", sheettype)); // query parameter
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder)); // query parameter
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage)); // query parameter
+
+            // authentication (Bearer token)
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                headerParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+            }
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
+                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
+                contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PutAddNewWorksheet", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<Worksheets>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+                (Worksheets) Configuration.ApiClient.Deserialize(response, typeof(Worksheets)));
+        }
+
+        /// <summary>
+        /// Add a new worksheet
+        /// </summary>
+        /// <exception cref="Spire.Cloud.Excel.Sdk.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="name">Workbook name (with extension)</param>
+        /// <param name="sheetName">Worksheet name</param>
+        /// <param name="position">Worksheet position (optional)</param>
+        /// <param name="sheettype">Worksheet type (optional)</param>
+        /// <param name="folder">Workbook's folder (optional)</param>
+        /// <param name="storage">Storage name (optional)</param>
+        /// <returns>Task of Worksheets</returns>
+        public async System.Threading.Tasks.Task<Worksheets> PutAddNewWorksheetAsync (string name, string sheetName, int? position = null, string sheettype = null, string folder = null, string storage = null)
+        {
+             ApiResponse<Worksheets> localVarResponse = await PutAddNewWorksheetAsyncWithHttpInfo(name, sheetName, position, sheettype, folder, storage);
+             return localVarResponse.Data;
         }
     }
 }

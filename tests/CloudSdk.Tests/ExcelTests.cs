@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Spire.Cloud.Excel.Sdk.Api;
+using Spire.Cloud.Excel.Sdk.Client;
+using Spire.Cloud.Excel.Sdk.Model;
+using Xunit;
+
+namespace CloudSdk.Tests
+{
+    [Collection("DocService")]
+    public class ExcelTests
+    {
+        private readonly DocServiceFixture _service;
+
+        public ExcelTests(DocServiceFixture service)
+        {
+            _service = service;
+        }
+
+        private CellsApi Cells() => new CellsApi(new Configuration("app-id", "app-key", _service.Url));
+
+        private WorksheetsApi Sheets() => new WorksheetsApi(new Configuration("app-id", "app-key", _service.Url));
+
+        /// <summary>What the stand-in keeps at a route: the raw answer of a signed-in GET.</summary>
+        private byte[] Stored(string path)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(_service.Url) };
+            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "read", ["client_secret"] = "read" });
+            var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
+            var request = new HttpRequestMessage(HttpMethod.Get, path);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
+            var response = http.Send(request);
+            Assert.Equal(200, (int)response.StatusCode);
+            return response.Content.ReadAsByteArrayAsync().Result;
+        }
+
+        private JsonElement StoredJson(string path) => JsonDocument.Parse(Stored(path)).RootElement;
+
+        [Fact]
+        public void Cells_UpdateRow()
+        {
+            var book = _service.PutDocument("rows.xlsx");
+            Assert.Equal(20.5, Cells().UpdateRow(book, "Sheet1", 3, 20.5).Height);
+            Assert.Equal("20.5", StoredJson("rows.xlsx/worksheets/Sheet1/cells/rows/3")[0].GetProperty("height").GetString());
+        }
+
+        [Fact]
+        public async Task Cells_SetCellValue()
+        {
+            var book = _service.PutDocument("values.xlsx");
+            var cell = await Cells().SetCellValueAsync(book, "Sheet1", "B2", "3", "int", "=1+2");
+            Assert.Equal(("3", "int", "=1+2"), (cell.Value, cell.Type, cell.Formula));
+            Assert.Equal("=1+2", StoredJson("values.xlsx/worksheets/Sheet1/cells/B2/value")[0].GetProperty("formula").GetString());
+        }
+
+        [Fact]
+        public async Task Cells_MergeAndUnmerge()
+        {
+            var book = _service.PutDocument("merge.xlsx");
+            var api = Cells();
+            api.MergeCells(book, "Sheet1", 2, 3, 2, 4);
+            api.UnMergeCells(book, "Sheet1", 2, 3, 1, 1);
+            await api.UnMergeCellsAsync(book, "Sheet1", 3, 4, 1, 1);
+
+            string Block(JsonElement e) => string.Join(",", new[] { "startRow", "startColumn", "totalRows", "totalColumns" }.Select(k => e.GetProperty(k).GetString()));
+            Assert.Equal(new[] { "2,3,2,4" }, StoredJson("merge.xlsx/worksheets/Sheet1/cells/merge").EnumerateArray().Select(Block));
+            Assert.Equal(new[] { "2,3,1,1", "3,4,1,1" }, StoredJson("merge.xlsx/worksheets/Sheet1/cells/unmerge").EnumerateArray().Select(Block));
+        }
+
+        [Fact]
+        public async Task Worksheets_Add()
+        {
+            var book = _service.PutDocument("add.xlsx");
+            var api = Sheets();
+            Assert.NotNull(api.PutAddNewWorksheet(book, "First", 1));
+            Assert.Equal(200, (await api.PutAddNewWorksheetAsyncWithHttpInfo(book, "Second", 2, "VB")).StatusCode);
+
+            Assert.Equal("1", StoredJson("add.xlsx/worksheets/First").GetProperty("position").GetString());
+            var second = StoredJson("add.xlsx/worksheets/Second");
+            Assert.Equal(("2", "VB"), (second.GetProperty("position").GetString(), second.GetProperty("sheettype").GetString()));
+        }
+
+        [Fact]
+        public void Worksheets_Insert()
+        {
+            var book = _service.PutDocument("insert.xlsx");
+            Assert.Equal(1, Sheets().InsertNewWorksheet(book, "Data", 1, "VB").Index);
+            Assert.Equal("Data", StoredJson("insert.xlsx/worksheets/insert").GetProperty("newsheetname").GetString());
+        }
+
+        [Fact]
+        public async Task Worksheets_ShowOrHide()
+        {
+            var book = _service.PutDocument("visible.xlsx");
+            var api = Sheets();
+            Assert.False((await api.ChangeVisibilityWorksheetAsync(book, "Sheet1", false)).IsVisible);
+            Assert.True(api.ChangeVisibilityWorksheet(book, "Sheet1", true).IsVisible);
+        }
+
+        [Fact]
+        public void Worksheets_Protect()
+        {
+            var book = _service.PutDocument("protect.xlsx");
+            var sheet = Sheets().ProtectWorksheet(book, "Sheet1", new ProtectSheetParameter { ProtectionType = "All", Password = "secret" });
+            Assert.Equal("All", sheet.ProtectionType);
+            Assert.Equal("secret", StoredJson("protect.xlsx/worksheets/Sheet1/protection").GetProperty("password").GetString());
+        }
+
+        [Fact]
+        public async Task Worksheets_SetBackground()
+        {
+            var book = _service.PutDocument("background.xlsx");
+            var api = Sheets();
+            api.SetBackground(book, "Sheet1", _file: new MemoryStream(new byte[] { 0x89, 0x50, 0x4E, 0x47, 1 }));
+            await api.SetBackgroundAsync(book, "Sheet2", _file: new MemoryStream(new byte[] { 0x89, 0x50, 0x4E, 0x47, 2 }));
+
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 1 }, Stored("background.xlsx/worksheets/Sheet1/background"));
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 2 }, Stored("background.xlsx/worksheets/Sheet2/background"));
+        }
+
+        [Fact]
+        public async Task Worksheets_ReadNamedRanges()
+        {
+            var book = _service.PutDocument("ranges.xlsx");
+            _service.Seed(HttpMethod.Put, "ranges.xlsx/worksheets/ranges", "{\"list\":[\"Totals\",\"Prices\"]}");
+            var api = Sheets();
+            Assert.Equal(new[] { "Totals", "Prices" }, api.GetNamedRanges(book).List);
+            Assert.Equal(new[] { "Totals", "Prices" }, (await api.GetNamedRangesAsyncWithHttpInfo(book)).Data.List);
+        }
+
+        [Fact]
+        public void Worksheets_FormulaResult()
+        {
+            var book = _service.PutDocument("formula.xlsx");
+            _service.Seed(HttpMethod.Put, "formula.xlsx/worksheets/Sheet1/formulaResult", "{\"value\":\"3\",\"valueType\":\"Number\"}");
+            var result = Sheets().CalculateFormula(book, "Sheet1", "=1+2");
+            Assert.Equal(("3", "Number"), (result.Value, result.ValueType));
+        }
+
+        [Fact]
+        public async Task Worksheets_ReadComments()
+        {
+            var book = _service.PutDocument("comments.xlsx");
+            _service.Seed(HttpMethod.Put, "comments.xlsx/worksheets/Sheet1/comments/A1", "{\"cellName\":\"A1\",\"author\":\"Ann\",\"text\":\"Check\"}");
+            _service.Seed(HttpMethod.Put, "comments.xlsx/worksheets/Sheet1/comments", "{\"list\":[{\"cellName\":\"A1\",\"text\":\"Check\"},{\"cellName\":\"C3\",\"text\":\"Sum\"}]}");
+            var api = Sheets();
+            var comment = api.GetComment(book, "Sheet1", "A1");
+            Assert.Equal(("A1", "Ann", "Check"), (comment.CellName, comment.Author, comment.Text));
+            Assert.Equal(new[] { "A1", "C3" }, (await api.GetCommentsAsync(book, "Sheet1")).List.Select(c => c.CellName));
+        }
+
+        [Fact]
+        public async Task Worksheets_ReadMergedCell()
+        {
+            var book = _service.PutDocument("merged.xlsx");
+            _service.Seed(HttpMethod.Put, "merged.xlsx/worksheets/Sheet1/mergedCells/1", "{\"startRow\":2,\"startColumn\":3,\"totalRows\":2,\"totalColumns\":4}");
+            var api = Sheets();
+            var merged = api.GetMergedCell(book, "Sheet1", 1);
+            Assert.Equal((2, 3, 2, 4), (merged.StartRow, merged.StartColumn, merged.TotalRows, merged.TotalColumns));
+            Assert.Equal(4, (await api.GetMergedCellAsync(book, "Sheet1", 1)).TotalColumns);
+        }
+
+        [Fact]
+        public async Task Errors_MissingParameterAndAbsentWorkbook()
+        {
+            var cells = new CellsApi("app-id", "app-key", _service.Url);
+            var sheets = new WorksheetsApi("app-id", "app-key", _service.Url);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => cells.UnMergeCells("any.xlsx", "Sheet1", null, 1, 1, 1)).ErrorCode);
+            Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => sheets.SetBackgroundAsync("any.xlsx", null))).ErrorCode);
+
+            var absent = Assert.Throws<ApiException>(() => cells.UpdateRow("absent.xlsx", "Sheet1", 1, 10));
+            Assert.Equal(404, absent.ErrorCode);
+            Assert.Contains("absent.xlsx", (string)absent.ErrorContent);
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => sheets.GetNamedRangesAsync("absent.xlsx"))).ErrorCode);
+        }
+    }
+}
