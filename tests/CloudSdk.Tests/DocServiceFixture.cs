@@ -50,12 +50,33 @@ namespace CloudSdk.Tests
         /// </summary>
         public void Seed(HttpMethod method, string pathAndQuery, string json)
         {
+            Send(new HttpRequestMessage(method, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") });
+        }
+
+        /// <summary>
+        /// What the service answers to a GET of a route: what earlier requests added or set there.
+        /// </summary>
+        public byte[] Read(string pathAndQuery)
+        {
+            return Send(new HttpRequestMessage(HttpMethod.Get, pathAndQuery));
+        }
+
+        public static byte[] Bytes(Stream stream)
+        {
+            using var buffer = new MemoryStream();
+            stream.CopyTo(buffer);
+            return buffer.ToArray();
+        }
+
+        private byte[] Send(HttpRequestMessage request)
+        {
             using var http = new HttpClient { BaseAddress = new Uri(Url) };
-            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "seed", ["client_secret"] = "seed" });
+            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "tests", ["client_secret"] = "tests" });
             var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
-            var request = new HttpRequestMessage(method, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
             request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
-            http.Send(request).EnsureSuccessStatusCode();
+            var response = http.Send(request);
+            response.EnsureSuccessStatusCode();
+            return response.Content.ReadAsByteArrayAsync().Result;
         }
 
         public void Dispose()

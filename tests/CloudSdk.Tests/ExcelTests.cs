@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Spire.Cloud.Excel.Sdk.Api;
@@ -27,20 +26,7 @@ namespace CloudSdk.Tests
 
         private WorksheetsApi Sheets() => new WorksheetsApi(new Configuration("app-id", "app-key", _service.Url));
 
-        /// <summary>What the stand-in keeps at a route: the raw answer of a signed-in GET.</summary>
-        private byte[] Stored(string path)
-        {
-            using var http = new HttpClient { BaseAddress = new Uri(_service.Url) };
-            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "read", ["client_secret"] = "read" });
-            var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
-            var request = new HttpRequestMessage(HttpMethod.Get, path);
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
-            var response = http.Send(request);
-            Assert.Equal(200, (int)response.StatusCode);
-            return response.Content.ReadAsByteArrayAsync().Result;
-        }
-
-        private JsonElement StoredJson(string path) => JsonDocument.Parse(Stored(path)).RootElement;
+        private JsonElement StoredJson(string path) => JsonDocument.Parse(_service.Read(path)).RootElement;
 
         [Fact]
         public void Cells_UpdateRow()
@@ -120,8 +106,8 @@ namespace CloudSdk.Tests
             api.SetBackground(book, "Sheet1", _file: new MemoryStream(new byte[] { 0x89, 0x50, 0x4E, 0x47, 1 }));
             await api.SetBackgroundAsync(book, "Sheet2", _file: new MemoryStream(new byte[] { 0x89, 0x50, 0x4E, 0x47, 2 }));
 
-            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 1 }, Stored("background.xlsx/worksheets/Sheet1/background"));
-            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 2 }, Stored("background.xlsx/worksheets/Sheet2/background"));
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 1 }, _service.Read("background.xlsx/worksheets/Sheet1/background"));
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 2 }, _service.Read("background.xlsx/worksheets/Sheet2/background"));
         }
 
         [Fact]

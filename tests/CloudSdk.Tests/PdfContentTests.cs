@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
+using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Spire.Cloud.Pdf.Sdk.Api;
@@ -33,19 +33,9 @@ namespace CloudSdk.Tests
             return File.Exists(Path.Combine(_service.Storage, path));
         }
 
-        /// <summary>
-        /// What the stand-in answers to a GET of a route: there, what the calls sent.
-        /// </summary>
         private string Sent(string path)
         {
-            using var http = new HttpClient { BaseAddress = new Uri(_service.Url) };
-            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "read", ["client_secret"] = "read" });
-            var token = JsonConvert.DeserializeObject<Dictionary<string, object>>(http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result)["access_token"];
-            var request = new HttpRequestMessage(HttpMethod.Get, path);
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", (string)token);
-            var response = http.Send(request);
-            response.EnsureSuccessStatusCode();
-            return response.Content.ReadAsStringAsync().Result;
+            return Encoding.UTF8.GetString(_service.Read(path));
         }
 
         private byte[] Uploaded(string path)

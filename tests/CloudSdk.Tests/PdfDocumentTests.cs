@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
-using System.Net.Http.Headers;
+using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Spire.Cloud.Pdf.Sdk.Api;
@@ -31,21 +31,9 @@ namespace CloudSdk.Tests
             return File.ReadAllBytes(Path.Combine(_service.Storage, path));
         }
 
-        /// <summary>What the stand-in keeps at a route (the input of the calls that reached it), read with a token of its own.</summary>
         private string Received(string path)
         {
-            using var http = new HttpClient { BaseAddress = new System.Uri(_service.Url) };
-            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "probe", ["client_secret"] = "probe" });
-            var token = JsonDocument.Parse(http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result).RootElement.GetProperty("access_token").GetString();
-            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            return http.GetStringAsync(path).Result;
-        }
-
-        private static byte[] Bytes(Stream stream)
-        {
-            using var buffer = new MemoryStream();
-            stream.CopyTo(buffer);
-            return buffer.ToArray();
+            return Encoding.UTF8.GetString(_service.Read(path));
         }
 
         [Fact]
@@ -82,8 +70,8 @@ namespace CloudSdk.Tests
 
             var answer = api.ConvertInRequestWithHttpInfo(new MemoryStream(new byte[] { 24, 25 }), "html");
             Assert.Equal(200, answer.StatusCode);
-            Assert.Equal(new byte[] { 24, 25 }, Bytes(answer.Data));
-            Assert.Equal(new byte[] { 26 }, Bytes(await api.ConvertInRequestToPngAsync(new MemoryStream(new byte[] { 26 }), 72, 72)));
+            Assert.Equal(new byte[] { 24, 25 }, DocServiceFixture.Bytes(answer.Data));
+            Assert.Equal(new byte[] { 26 }, DocServiceFixture.Bytes(await api.ConvertInRequestToPngAsync(new MemoryStream(new byte[] { 26 }), 72, 72)));
         }
 
         [Fact]
@@ -143,8 +131,8 @@ namespace CloudSdk.Tests
         {
             var api = new PdfSecurityApi(NewConfiguration());
             var encrypted = api.EncryptDocumentInRequest(new MemoryStream(new byte[] { 61, 62 }), "user", "owner", "128", new List<string> { "Print", "CopyContent" });
-            Assert.Equal(new byte[] { 61, 62 }, Bytes(encrypted));
-            Assert.Equal(new byte[] { 63 }, Bytes(await api.DecryptDocumentInRequestAsync(new MemoryStream(new byte[] { 63 }), "user")));
+            Assert.Equal(new byte[] { 61, 62 }, DocServiceFixture.Bytes(encrypted));
+            Assert.Equal(new byte[] { 63 }, DocServiceFixture.Bytes(await api.DecryptDocumentInRequestAsync(new MemoryStream(new byte[] { 63 }), "user")));
 
             var name = _service.PutDocument("pdf-secure.pdf", new byte[] { 64, 65 });
             await api.EncryptDocumentInStorageAsync(name, "pdf-secure/encrypted.pdf", "user", "owner", permissionsFlags: new List<string> { "Print", "FillFields" });

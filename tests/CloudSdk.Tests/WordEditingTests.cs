@@ -49,13 +49,6 @@ namespace CloudSdk.Tests
             return JsonDocument.Parse(answer.Content).RootElement.GetProperty(name).GetString();
         }
 
-        private static byte[] Bytes(Stream stream)
-        {
-            var buffer = new MemoryStream();
-            stream.CopyTo(buffer);
-            return buffer.ToArray();
-        }
-
         [Fact]
         public async Task Background_ColorImageUploadAndDelete()
         {
@@ -115,9 +108,9 @@ namespace CloudSdk.Tests
             Assert.True(File.Exists(Stored("replace/regex.docx")));
 
             var upload = Encoding.UTF8.GetBytes("a document sent in the request");
-            Assert.Equal(upload, Bytes(api.ReplaceWithTextInRequest(new MemoryStream(upload), "a", "the", matchWholeWord: true)));
+            Assert.Equal(upload, DocServiceFixture.Bytes(api.ReplaceWithTextInRequest(new MemoryStream(upload), "a", "the", matchWholeWord: true)));
             var other = Encoding.UTF8.GetBytes("page 12 of 30");
-            Assert.Equal(other, Bytes(await api.ReplaceWithRegexInRequestAsync(new MemoryStream(other), "\\d+", "#")));
+            Assert.Equal(other, DocServiceFixture.Bytes(await api.ReplaceWithRegexInRequestAsync(new MemoryStream(other), "\\d+", "#")));
         }
 
         [Fact]
