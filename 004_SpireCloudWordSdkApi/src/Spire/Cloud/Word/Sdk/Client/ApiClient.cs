@@ -96,8 +96,6 @@ namespace Spire.Cloud.Word.Sdk.Client
         {
             if (obj is DateTime dateTime)
                 return dateTime.ToString(Configuration.DateTimeFormat);
-            if (obj is DateTimeOffset dateTimeOffset)
-                return dateTimeOffset.ToString(Configuration.DateTimeFormat);
             if (obj is bool boolean)
                 return boolean ? "true" : "false";
             if (obj is IEnumerable list && !(obj is string))
@@ -127,8 +125,6 @@ namespace Spire.Cloud.Word.Sdk.Client
         {
             if (type == typeof(Stream))
                 return new MemoryStream(response.RawBytes ?? new byte[0]);
-            if (type == typeof(byte[]))
-                return response.RawBytes;
             if (string.IsNullOrEmpty(response.Content))
                 return null;
             if (type == typeof(string))
