@@ -38,6 +38,14 @@ namespace CloudSdk.Tests
         }
 
         [Fact]
+        public void SignIn_AddressOnlyConfigurationGivenASignInAddressSignsIn()
+        {
+            var configuration = new Configuration(_service.Url) { AppId = "app-id", AppKey = "app-key", AuthBaseUrl = _service.Url };
+            new WordDocumentApi(configuration).CreateDocument("docx", "late.docx", "signin");
+            Assert.True(File.Exists(Path.Combine(_service.Storage, "signin", "late.docx")));
+        }
+
+        [Fact]
         public void Errors_MissingValueServiceAnswerAndNoService()
         {
             var nowhere = new ParagraphsApi("app-id", "app-key", "http://127.0.0.1:9/");

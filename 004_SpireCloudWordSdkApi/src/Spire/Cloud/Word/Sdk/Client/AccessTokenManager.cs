@@ -17,12 +17,11 @@ namespace Spire.Cloud.Word.Sdk.Client
         public AccessTokenManager(Configuration configuration)
         {
             _configuration = configuration;
-            if (!String.IsNullOrWhiteSpace(configuration.AuthBaseUrl))
-                RestClient = new RestClient(configuration.AuthBaseUrl);
+            RestClient = String.IsNullOrWhiteSpace(configuration.AuthBaseUrl) ? new RestClient() : new RestClient(configuration.AuthBaseUrl);
         }
 
         /// <summary>
-        /// The client of the sign-in route; null where there is no sign-in address, and then no token is used.
+        /// The client of the sign-in route; without a sign-in address (no BaseUrl, or null) no token is used.
         /// </summary>
         public RestClient RestClient { get; set; }
 
@@ -31,7 +30,7 @@ namespace Spire.Cloud.Word.Sdk.Client
         /// </summary>
         public string GetAccessToken()
         {
-            if (RestClient == null)
+            if (RestClient?.BaseUrl == null)
                 return null;
             lock (this)
             {
