@@ -285,8 +285,8 @@ namespace Spire.Cloud.Word.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'sectionIndex' when calling SectionsApi->GetPageSetup");
 
             // Both placeholders are path segments, so for example name "MyDocument.docx" and
-            // sectionIndex 2 give "v1/word/document/MyDocument.docx/2/pageSetup".
-            var path = "v1/word/document/{name}/{sectionIndex}/pageSetup";
+            // sectionIndex 2 give "v1/word/document/MyDocument.docx/sections/2/pageSetup".
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/pageSetup";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
@@ -374,7 +374,7 @@ namespace Spire.Cloud.Word.Sdk.Api
 
             // This path matches the blocking GetPageSetup, so both forms address the same
             // resource.
-            var path = "v1/word/document/{name}/{sectionIndex}/pageSetup";
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/pageSetup";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
@@ -458,9 +458,8 @@ namespace Spire.Cloud.Word.Sdk.Api
             if (sectionIndex == null)
                 throw new ApiException(400, "Missing required parameter 'sectionIndex' when calling SectionsApi->GetSectionChildObjects");
 
-            // Child objects are read from the section given by the 1-based index, e.g.
-            // sectionIndex 1 reads the first section.
-            var path = "v1/word/document/{name}/{sectionIndex}/childObjects";
+            // Child objects are read from the section at sections/{sectionIndex}.
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/childObjects";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
@@ -545,7 +544,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'sectionIndex' when calling SectionsApi->GetSectionChildObjects");
 
             // This path matches the blocking GetSectionChildObjects.
-            var path = "v1/word/document/{name}/{sectionIndex}/childObjects";
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/childObjects";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
@@ -794,7 +793,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'destFilePath' when calling SectionsApi->UpdatePageSetup");
 
             // The same path serves GetPageSetup with GET and this update with PUT.
-            var path = "v1/word/document/{name}/{sectionIndex}/pageSetup";
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/pageSetup";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
@@ -897,7 +896,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'destFilePath' when calling SectionsApi->UpdatePageSetup");
 
             // This path matches the blocking UpdatePageSetup.
-            var path = "v1/word/document/{name}/{sectionIndex}/pageSetup";
+            var path = "v1/word/document/{name}/sections/{sectionIndex}/pageSetup";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();

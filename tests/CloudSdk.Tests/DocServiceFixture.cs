@@ -45,20 +45,17 @@ namespace CloudSdk.Tests
         }
 
         /// <summary>
-        /// Sends a JSON item to a route of the service, as an earlier request would: a POST adds it
-        /// to the collection there, a PUT keeps it as the item there.
+        /// Puts at a route by raw HTTP what only the real service could answer there (what processing a
+        /// document tells, which no operation of the library writes): a PUT keeps it as the item there.
         /// </summary>
         public void Seed(HttpMethod method, string pathAndQuery, string json)
         {
-            Send(new HttpRequestMessage(method, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") });
-        }
-
-        /// <summary>
-        /// What the service answers to a GET of a route: what earlier requests added or set there.
-        /// </summary>
-        public byte[] Read(string pathAndQuery)
-        {
-            return Send(new HttpRequestMessage(HttpMethod.Get, pathAndQuery));
+            using var http = new HttpClient { BaseAddress = new Uri(Url) };
+            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "tests", ["client_secret"] = "tests" });
+            var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
+            var request = new HttpRequestMessage(method, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
+            http.Send(request).EnsureSuccessStatusCode();
         }
 
         public static byte[] Bytes(Stream stream)
@@ -66,17 +63,6 @@ namespace CloudSdk.Tests
             using var buffer = new MemoryStream();
             stream.CopyTo(buffer);
             return buffer.ToArray();
-        }
-
-        private byte[] Send(HttpRequestMessage request)
-        {
-            using var http = new HttpClient { BaseAddress = new Uri(Url) };
-            var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "tests", ["client_secret"] = "tests" });
-            var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
-            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
-            var response = http.Send(request);
-            response.EnsureSuccessStatusCode();
-            return response.Content.ReadAsByteArrayAsync().Result;
         }
 
         public void Dispose()

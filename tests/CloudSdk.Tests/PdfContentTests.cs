@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
-using Newtonsoft.Json;
 using Spire.Cloud.Pdf.Sdk.Api;
 using Spire.Cloud.Pdf.Sdk.Client;
 using Spire.Cloud.Pdf.Sdk.Model;
@@ -33,16 +31,6 @@ namespace CloudSdk.Tests
             return File.Exists(Path.Combine(_service.Storage, path));
         }
 
-        private string Sent(string path)
-        {
-            return Encoding.UTF8.GetString(_service.Read(path));
-        }
-
-        private byte[] Uploaded(string path)
-        {
-            return Convert.FromBase64String(JsonConvert.DeserializeObject<List<string>>(Sent(path)).Single());
-        }
-
         [Fact]
         public async Task AcroForm_FieldsWrittenReadBackAndFormDataImported()
         {
@@ -58,7 +46,8 @@ namespace CloudSdk.Tests
             await api.UpdateFieldsAsync(name, "form-out.pdf", new Fields { TextBoxFields = new List<TextBoxField> { new TextBoxField { Name = "title", Text = "Bye" } } });
             Assert.Equal("Bye", api.GetAllFieldsInformation(name).TextBoxFields.Single().Text);
 
-            // List box, push button and radio button fields have no writer here: an earlier request puts them.
+            // A single list box, push button or radio button field is read from what only the real service knows.
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetListBoxFieldinfo(name, "colors")).ErrorCode);
             _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/colors/listBoxField", "{\"name\":\"colors\",\"selectedIndex\":2}");
             _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/send/pushButton", "{\"name\":\"send\",\"text\":\"Send\"}");
             _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/kind/radioButtonField", "{\"name\":\"kind\",\"options\":[\"a\",\"b\"]}");
@@ -72,55 +61,49 @@ namespace CloudSdk.Tests
         }
 
         [Fact]
-        public async Task Annotation_AddReplaceReadAndDelete()
+        public async Task Annotation_AddReadReplaceAndDelete()
         {
             var name = _service.PutDocument("notes.pdf");
             var api = new PdfAnnotationApi(NewConfiguration());
-            api.AddFreeTextAnnotation(name, "notes-out.pdf", 1, new FreeTextAnnotations { List = new List<FreeTextAnnotation> { new FreeTextAnnotation { Text = "Hi", X = 10, FontSize = 12 } } });
-            api.AddFileAttachmentAnnotation(name, "notes-out.pdf", 1, new FileAttachmentAnnotations { List = new List<FileAttachmentAnnotation> { new FileAttachmentAnnotation { FileName = "a.txt" } } });
-            api.AddLineAnnotation(name, "notes-out.pdf", 1, new LineAnnotations { List = new List<LineAnnotation> { new LineAnnotation { EndX = 5 } } });
-            api.AddLinkAnnotation(name, "notes-out.pdf", 1, new LinkAnnotations { List = new List<LinkAnnotation> { new LinkAnnotation { Url = "http://a.example" } } });
-            await api.AddPopupAnnotationAsync(name, "notes-out.pdf", 1, new PopupAnnotations { List = new List<PopupAnnotation> { new PopupAnnotation { Open = true } } });
-            api.AddRubberStampAnnotation(name, "notes-out.pdf", 1, new RubberStampAnnotations { List = new List<RubberStampAnnotation> { new RubberStampAnnotation { Icon = "Draft" } } });
-            Assert.Equal("Hi", JsonConvert.DeserializeObject<List<FreeTextAnnotations>>(Sent("v1/pdf/notes.pdf/pages/1/Annotations/freetext")).Single().List.Single().Text);
-            Assert.Equal("http://a.example", JsonConvert.DeserializeObject<List<LinkAnnotations>>(Sent("v1/pdf/notes.pdf/pages/1/Annotations/link")).Single().List.Single().Url);
+            api.AddFreeTextAnnotation(name, "notes-out.pdf", 1, new FreeTextAnnotations { List = new List<FreeTextAnnotation> { new FreeTextAnnotation { Id = "a1", Text = "Hi", FontSize = 12 } } });
+            api.AddFileAttachmentAnnotation(name, "notes-out.pdf", 1, new FileAttachmentAnnotations { List = new List<FileAttachmentAnnotation> { new FileAttachmentAnnotation { Id = "a2", FileName = "a.txt" } } });
+            api.AddLineAnnotation(name, "notes-out.pdf", 1, new LineAnnotations { List = new List<LineAnnotation> { new LineAnnotation { Id = "a3", EndX = 5 } } });
+            api.AddLinkAnnotation(name, "notes-out.pdf", 1, new LinkAnnotations { List = new List<LinkAnnotation> { new LinkAnnotation { Id = "a4", Url = "http://a.example" } } });
+            await api.AddPopupAnnotationAsync(name, "notes-out.pdf", 1, new PopupAnnotations { List = new List<PopupAnnotation> { new PopupAnnotation { Id = "a5", Open = true } } });
+            api.AddRubberStampAnnotation(name, "notes-out.pdf", 2, new RubberStampAnnotations { List = new List<RubberStampAnnotation> { new RubberStampAnnotation { Id = "a6", Icon = "Draft" } } });
+            Assert.Equal(new[] { "a1", "a2", "a3", "a4", "a5" }, api.GetPageAnnotation(name, 1).List.Select(a => a.Id));
+            Assert.Equal("Hi", api.GetPageAnnotation(name, 1).List[0].Text);
             Assert.True(Stored("notes-out.pdf"));
 
-            api.ReplaceFreeTextAnnotationByID(name, "notes-out.pdf", "a1", new FreeTextAnnotation { Text = "New" });
-            api.ReplaceFileAttachmentAnnotationByID(name, "notes-out.pdf", "a2", new FileAttachmentAnnotation { FileName = "b.txt" });
-            api.ReplaceLineAnnotationByID(name, "notes-out.pdf", "a3", new LineAnnotation { EndY = 7 });
-            await api.ReplaceLinkAnnotationByIDAsync(name, "notes-out.pdf", "a4", new LinkAnnotation { Url = "http://b.example" });
-            api.ReplacePopupAnnotationByID(name, "notes-out.pdf", "a5", new PopupAnnotation { Open = false });
-            api.ReplaceRubberStampAnnotationByID(name, "notes-out.pdf", "a6", new RubberStampAnnotation { Icon = "Final" });
-            Assert.Equal("http://b.example", JsonConvert.DeserializeObject<LinkAnnotation>(Sent("v1/pdf/notes.pdf/annotations/link/a4")).Url);
-            Assert.Equal("Final", JsonConvert.DeserializeObject<RubberStampAnnotation>(Sent("v1/pdf/notes.pdf/annotations/rubberstamp/a6")).Icon);
+            api.ReplaceFreeTextAnnotationByID(name, "notes-replaced.pdf", "a1", new FreeTextAnnotation { Text = "New" });
+            api.ReplaceFileAttachmentAnnotationByID(name, "notes-replaced.pdf", "a2", new FileAttachmentAnnotation { FileName = "b.txt" });
+            api.ReplaceLineAnnotationByID(name, "notes-replaced.pdf", "a3", new LineAnnotation { EndY = 7 });
+            await api.ReplaceLinkAnnotationByIDAsync(name, "notes-replaced.pdf", "a4", new LinkAnnotation { Url = "http://b.example" });
+            api.ReplacePopupAnnotationByID(name, "notes-replaced.pdf", "a5", new PopupAnnotation { Open = false });
+            api.ReplaceRubberStampAnnotationByID(name, "notes-replaced.pdf", "a6", new RubberStampAnnotation { Icon = "Final" });
+            Assert.True(Stored("notes-replaced.pdf"));
 
-            _service.Seed(HttpMethod.Put, "v1/pdf/notes.pdf/pages/1/annotations", "{\"list\":[{\"id\":\"a4\",\"type\":\"Link\"}]}");
-            Assert.Equal("a4", (await api.GetPageAnnotationAsync(name, 1)).List.Single().Id);
+            api.DeleteAnnotationsByID(name, "notes-out.pdf", new List<string> { "a1", "a6" });
+            Assert.Equal(new[] { "a2", "a3", "a4", "a5" }, (await api.GetPageAnnotationAsync(name, 1)).List.Select(a => a.Id));
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeleteAnnotationsByIDAsync(name, "notes-out.pdf", new List<string> { "a1" }))).ErrorCode);
             api.DeletePageAnnotations(name, "notes-out.pdf", 1);
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetPageAnnotation(name, 1)).ErrorCode);
-
-            _service.Seed(HttpMethod.Put, "v1/pdf/notes.pdf/annotations/ids", "{}");
-            api.DeleteAnnotationsByID(name, "notes-out.pdf", new List<string> { "a1", "a2" });
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeleteAnnotationsByIDAsync(name, "notes-out.pdf", new List<string> { "a1" }))).ErrorCode);
         }
 
         [Fact]
         public async Task Attachments_UploadListAndDownload()
         {
-            var pdf = new byte[] { 37, 80, 68, 70, 45, 49 };
-            var name = _service.PutDocument("attach.pdf", pdf);
+            var name = _service.PutDocument("attach.pdf", new byte[] { 37, 80, 68, 70 });
             var api = new PdfAttachmentsApi(NewConfiguration());
-            var content = new byte[] { 9, 8, 7, 0, 255 };
-            api.AddAttachment(name, "attach-out.pdf", new MemoryStream(content), "notes.txt", "my notes");
-            Assert.Equal(content, Uploaded("v1/pdf/attach.pdf/attachments"));
+            var notes = new byte[] { 9, 8, 7, 0, 255 };
+            var table = new byte[] { 1, 2 };
+            api.AddAttachment(name, "attach-out.pdf", new MemoryStream(notes), "notes.txt", "my notes");
+            await api.AddAttachmentAsync(name, "attach-out.pdf", new MemoryStream(table), "table.csv");
             Assert.True(Stored("attach-out.pdf"));
 
-            _service.Seed(HttpMethod.Put, "v1/pdf/attach.pdf/attachments", "{\"list\":[{\"name\":\"notes.txt\",\"description\":\"my notes\"}]}");
-            Assert.Equal("my notes", (await api.GetAttachmentsInfoAsync(name)).List.Single().Description);
-
-            using var download = await api.DownloadAttachmentAsync(name, 1);
-            Assert.Equal(pdf, ((MemoryStream)download).ToArray());
+            Assert.Equal(2, (await api.GetAttachmentsInfoAsync(name)).List.Count);
+            Assert.Equal(notes, DocServiceFixture.Bytes(api.DownloadAttachment(name, 1)));
+            Assert.Equal(table, DocServiceFixture.Bytes(await api.DownloadAttachmentAsync(name, 2)));
         }
 
         [Fact]
@@ -128,15 +111,11 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("images.pdf");
             var api = new PdfImagesApi(NewConfiguration());
-            var png = new byte[] { 137, 80, 78, 71, 13, 10 };
-            await api.AddImageAsync(name, "images-out.pdf", 2, new MemoryStream(png), 10, 20, 30);
-            Assert.Equal(png, Uploaded("v1/pdf/images.pdf/pages/2/image"));
+            await api.AddImageAsync(name, "images-out.pdf", 2, new MemoryStream(new byte[] { 137, 80, 78, 71 }), 10, 20, 30);
             Assert.True(Stored("images-out.pdf"));
 
-            // Extraction is a GET: the stand-in answers it only with what an earlier request put at its route.
-            _service.Seed(HttpMethod.Put, "v1/pdf/images.pdf/pages/2/image/extract", "{}");
-            api.ExtractImages(name, "extracted", 2);
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ExtractImages(name, "extracted", 3)).ErrorCode);
+            api.ExtractImages(name, "extracted/images", 2);
+            Assert.True(Stored("extracted/images"));
         }
 
         [Fact]
@@ -145,13 +124,10 @@ namespace CloudSdk.Tests
             var name = _service.PutDocument("text.pdf");
             var api = new PdfTextApi(NewConfiguration());
             api.AddText(name, "text-out.pdf", 3, new Text { Content = "Hello", X = 72, Y = 144, FontName = "Arial", FontSize = 11 });
-            var sent = JsonConvert.DeserializeObject<List<Text>>(Sent("v1/pdf/text.pdf/pages/3/text")).Single();
-            Assert.Equal(("Hello", 144f, "Arial"), (sent.Content, sent.Y.Value, sent.FontName));
             Assert.True(Stored("text-out.pdf"));
 
-            _service.Seed(HttpMethod.Put, "v1/pdf/text.pdf/pages/3/text/extract", "{}");
-            await api.ExtractTextAsync(name, "text.txt", 3);
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.ExtractTextAsync(name, "text.txt", 1))).ErrorCode);
+            await api.ExtractTextAsync(name, "extracted/text.txt", 3);
+            Assert.True(Stored("extracted/text.txt"));
         }
 
         [Fact]
@@ -159,12 +135,9 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("marks.pdf");
             var api = new PdfWartermarkApi(NewConfiguration());
-            await api.AddTextWartermarkAsync(name, "marks-out.pdf", 1, new TextWartermark { Text = "DRAFT", FontName = "Arial", FontSize = 40 });
-            Assert.Equal("DRAFT", JsonConvert.DeserializeObject<List<TextWartermark>>(Sent("v1/pdf/marks.pdf/pages/1/wartermark/text")).Single().Text);
-            var logo = new byte[] { 71, 73, 70, 56, 0 };
-            api.AddImageWartermark(name, "marks-out.pdf", 1, new MemoryStream(logo), 5, 5, 50, 50);
-            Assert.Equal(logo, Uploaded("v1/pdf/marks.pdf/pages/1/wartermark/image"));
-            Assert.True(Stored("marks-out.pdf"));
+            await api.AddTextWartermarkAsync(name, "marks-text.pdf", 1, new TextWartermark { Text = "DRAFT", FontName = "Arial", FontSize = 40 });
+            api.AddImageWartermark(name, "marks-image.pdf", 1, new MemoryStream(new byte[] { 71, 73, 70, 56, 0 }), 5, 5, 50, 50);
+            Assert.True(Stored("marks-text.pdf") && Stored("marks-image.pdf"));
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Net.Http;
-using System.Text;
-using System.Text.Json;
+using System.Linq;
 using System.Threading.Tasks;
 using Spire.Cloud.Pdf.Sdk.Api;
 using Spire.Cloud.Pdf.Sdk.Client;
@@ -31,30 +29,23 @@ namespace CloudSdk.Tests
             return File.ReadAllBytes(Path.Combine(_service.Storage, path));
         }
 
-        private string Received(string path)
-        {
-            return Encoding.UTF8.GetString(_service.Read(path));
-        }
-
         [Fact]
-        public async Task Bookmarks_UpdateReadAddListAndDelete()
+        public async Task Bookmarks_AddReadUpdateAndDelete()
         {
             var name = _service.PutDocument("pdf-bookmarks.pdf", new byte[] { 11, 12 });
             var api = new PdfBookmarksApi(NewConfiguration());
-            api.UpdateBookmark(name, "pdf-bookmarks-updated.pdf", "0/1", new Bookmark { Title = "Intro", PageNumber = 2 });
-            var bookmark = await api.GetBookmarkInfoAsync(name, "0/1");
-            Assert.Equal(("Intro", 2), (bookmark.Title, bookmark.PageNumber));
-            Assert.Equal(new byte[] { 11, 12 }, Stored("pdf-bookmarks-updated.pdf"));
+            api.AddBookmark(name, "pdf-bookmarks-out.pdf", null, new Bookmark { Title = "Intro", PageNumber = 1 });
+            await api.AddBookmarkAsync(name, "pdf-bookmarks-out.pdf", null, new Bookmark { Title = "Outro", PageNumber = 3 });
+            Assert.Equal(new[] { "Intro", "Outro" }, api.GetBookmarksInfo(name).List.Select(b => b.Title));
+            Assert.Equal(3, (await api.GetBookmarkInfoAsync(name, "1")).PageNumber);
+            Assert.Equal(new byte[] { 11, 12 }, Stored("pdf-bookmarks-out.pdf"));
 
-            await api.AddBookmarkAsync(name, "pdf-bookmarks-added.pdf", null, new Bookmark { Title = "Added", PageNumber = 3 });
-            Assert.Equal("[{\"title\":\"Added\",\"pageNumber\":3}]", Received("v1/pdf/pdf-bookmarks.pdf/bookmarks"));
-            Assert.Equal(new byte[] { 11, 12 }, Stored("pdf-bookmarks-added.pdf"));
-            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-bookmarks.pdf/bookmarks", "{\"list\":[{\"title\":\"Seeded\",\"pageNumber\":1}]}");
-            Assert.Equal("Seeded", Assert.Single(api.GetBookmarksInfo(name).List).Title);
+            api.UpdateBookmark(name, "pdf-bookmarks-out.pdf", "Intro", new Bookmark { PageNumber = 2 });
+            Assert.Equal(("Intro", 2), (api.GetBookmarkInfo(name, "0").Title, api.GetBookmarkInfo(name, "0").PageNumber));
 
-            await api.DeleteBookmarkAsync(name, "pdf-bookmarks-updated.pdf", "0/1");
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBookmarkInfo(name, "0/1")).ErrorCode);
-            api.DeleteBookmarks(name, "pdf-bookmarks-updated.pdf");
+            await api.DeleteBookmarkAsync(name, "pdf-bookmarks-out.pdf", "0");
+            Assert.Equal("Outro", Assert.Single(api.GetBookmarksInfo(name).List).Title);
+            api.DeleteBookmarks(name, "pdf-bookmarks-out.pdf");
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.GetBookmarksInfoAsync(name))).ErrorCode);
         }
 
@@ -82,16 +73,14 @@ namespace CloudSdk.Tests
             Assert.Empty(Stored("pdf-documents/pdf-empty.pdf"));
 
             var first = _service.PutDocument("pdf-first.pdf", new byte[] { 31, 32 });
-            _service.PutDocument("pdf-second.pdf");
-            await api.MergeDocumentAsync("pdf-merged.pdf", new List<string> { first, "pdf-second.pdf" });
-            Assert.True(File.Exists(Path.Combine(_service.Storage, "pdf-merged.pdf")));
-            Assert.Equal("{\"documentPaths\":[\"pdf-first.pdf\",\"pdf-second.pdf\"]}", Received("v1/pdf/pdf-merged.pdf"));
+            var second = _service.PutDocument("pdf-second.pdf", new byte[] { 33 });
+            await api.MergeDocumentAsync("pdf-merged.pdf", new List<string> { first, second });
+            Assert.Equal(new byte[] { 31, 32, 33 }, Stored("pdf-merged.pdf"));
             api.SplitDocument(first, "pdf-split/first-1.pdf");
             Assert.Equal(new byte[] { 31, 32 }, Stored("pdf-split/first-1.pdf"));
 
-            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-first.pdf/info", "{\"name\":\"pdf-first.pdf\",\"pageCount\":3}");
-            var info = api.GetDocumentInfo(first);
-            Assert.Equal(("pdf-first.pdf", 3), (info.Name, info.PageCount));
+            Assert.Equal("pdf-merged.pdf", api.GetDocumentInfo("pdf-merged.pdf").Name);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.MergeDocument("pdf-nothing.pdf", new List<string> { first, "pdf-absent.pdf" })).ErrorCode);
         }
 
         [Fact]
@@ -100,16 +89,14 @@ namespace CloudSdk.Tests
             var name = _service.PutDocument("pdf-pages.pdf", new byte[] { 41 });
             var api = new PdfPagesApi(NewConfiguration());
             api.AddPage(name, "pdf-pages-out.pdf", new Page { Width = 595, Height = 842 });
-            Assert.Equal("[{\"width\":595.0,\"height\":842.0}]", Received("v1/pdf/pdf-pages.pdf/pages"));
+            await api.AddPageAsync(name, "pdf-pages-out.pdf", new Page { Width = 612, Height = 792 });
             Assert.Equal(new byte[] { 41 }, Stored("pdf-pages-out.pdf"));
-            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-pages.pdf/pages", "{\"list\":[{\"pageNumber\":1,\"width\":612,\"height\":792}]}");
-            _service.Seed(HttpMethod.Put, "v1/pdf/pdf-pages.pdf/pages/1", "{\"pageNumber\":1,\"width\":612,\"height\":792}");
+            Assert.Equal(new[] { 595.0, 612.0 }, (await api.GetPagesInfoAsync(name)).List.Select(p => p.Width.Value));
+            Assert.Equal(792, api.GetPageInfo(name, 2).Height);
 
-            Assert.Equal(612, Assert.Single((await api.GetPagesInfoAsync(name)).List).Width);
-            var page = api.GetPageInfo(name, 1);
-            Assert.Equal((1, 612.0, 792.0), (page.PageNumber, page.Width, page.Height));
             await api.DeletePageAsync(name, "pdf-pages-out.pdf", 1);
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetPageInfo(name, 1)).ErrorCode);
+            Assert.Equal(612, Assert.Single(api.GetPagesInfo(name).List).Width);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetPageInfo(name, 2)).ErrorCode);
         }
 
         [Fact]
@@ -118,9 +105,10 @@ namespace CloudSdk.Tests
             var name = _service.PutDocument("pdf-properties.pdf", new byte[] { 51 });
             var api = new PdfPropertiesApi(NewConfiguration());
             await api.AddOrUpdatePropertiesAsync(name, "pdf-properties-out.pdf", new DocumentProperties { Title = "Report", Author = "Ann" });
+            api.AddOrUpdateProperties(name, "pdf-properties-out.pdf", new DocumentProperties { Subject = "Sales" });
             Assert.Equal(new byte[] { 51 }, Stored("pdf-properties-out.pdf"));
             var properties = api.GetProperties(name);
-            Assert.Equal(("Report", "Ann", null), (properties.Title, properties.Author, properties.Subject));
+            Assert.Equal(("Report", "Ann", "Sales"), (properties.Title, properties.Author, properties.Subject));
 
             api.DeleteProperties(name, "pdf-properties-out.pdf");
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.GetPropertiesAsync(name))).ErrorCode);
@@ -136,8 +124,7 @@ namespace CloudSdk.Tests
 
             var name = _service.PutDocument("pdf-secure.pdf", new byte[] { 64, 65 });
             await api.EncryptDocumentInStorageAsync(name, "pdf-secure/encrypted.pdf", "user", "owner", permissionsFlags: new List<string> { "Print", "FillFields" });
-            Assert.Equal("{\"destFilePath\":\"pdf-secure/encrypted.pdf\",\"userPassword\":\"user\",\"ownerPassword\":\"owner\",\"permissionsFlags\":[\"Print\",\"FillFields\"]}",
-                Received("v1/pdf/pdf-secure.pdf/encrypt"));
+            Assert.Equal(new byte[] { 64, 65 }, Stored("pdf-secure/encrypted.pdf"));
             api.DecryptDocumentInStorage("encrypted.pdf", "pdf-secure/decrypted.pdf", "owner", "pdf-secure");
             Assert.Equal(new byte[] { 64, 65 }, Stored("pdf-secure/decrypted.pdf"));
         }

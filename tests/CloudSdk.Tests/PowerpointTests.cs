@@ -35,19 +35,19 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("shapes.pptx");
             var api = new ShapesApi(NewConfiguration());
-            Assert.Equal("Box", api.AddNewShape(name, 0, new ShapeBase { Name = "Box", ShapeType = "Rectangle" }).Name);
-            Assert.Equal("Ellipse", (await api.AddNewShapeAsync(name, 0, new ShapeBase { Name = "Sun", ShapeType = "Ellipse" }, position: 1)).ShapeType);
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/shapes.pptx/slides/0/shapes", "{\"List\":[{\"Name\":\"Box\"},{\"Name\":\"Sun\"}]}");
-            Assert.Equal(new[] { "Box", "Sun" }, api.GetSlideShapes(name, 0).List.Select(s => s.Name));
+            Assert.Equal("Box", api.AddNewShape(name, 1, new ShapeBase { Name = "Box", ShapeType = "Rectangle" }).Name);
+            Assert.Equal("Ellipse", (await api.AddNewShapeAsync(name, 1, new ShapeBase { Name = "Sun", ShapeType = "Ellipse" }, position: 1)).ShapeType);
+            Assert.Equal(new[] { "Box", "Sun" }, api.GetSlideShapes(name, 1).List.Select(s => s.Name));
+            Assert.Equal("Rectangle", api.GetSlideShape(name, 1, "0").ShapeType);
 
-            api.SetSlideShapeInfo(name, 0, "1", new ShapeBase { Name = "Moon", Width = 120, FillFormat = new FillFormat { Type = "Solid", Color = "#FFFF00" } });
-            var shape = await api.GetSlideShapeAsync(name, 0, "1");
-            Assert.Equal(("Moon", 120d, "#FFFF00"), (shape.Name, shape.Width.Value, shape.FillFormat.Color));
+            api.SetSlideShapeInfo(name, 1, "1", new ShapeBase { Name = "Moon", Width = 120, FillFormat = new FillFormat { Type = "Solid", Color = "#FFFF00" } });
+            var shape = await api.GetSlideShapeAsync(name, 1, "Moon");
+            Assert.Equal(("Ellipse", 120d, "#FFFF00"), (shape.ShapeType, shape.Width.Value, shape.FillFormat.Color));
 
-            api.DeleteSlideShape(name, 0, "1");
-            AssertNotFound(() => api.GetSlideShape(name, 0, "1"));
-            await api.DeleteSlideShapesAsync(name, 0, "0,1");
-            AssertNotFound(() => api.GetSlideShapes(name, 0));
+            Assert.Equal("Moon", Assert.Single(api.DeleteSlideShape(name, 1, "0").List).Name);
+            AssertNotFound(() => api.GetSlideShape(name, 1, "1"));
+            Assert.Empty((await api.DeleteSlideShapesAsync(name, 1, "0")).List);
+            Assert.Empty(api.GetSlideShapes(name, 1).List);
         }
 
         [Fact]
@@ -57,17 +57,15 @@ namespace CloudSdk.Tests
             var api = new ShapesApi(NewConfiguration());
             Assert.Equal("First", api.AddSlideNewParagraph(name, 1, "0", new Paragraph { Text = "First" }).Text);
             Assert.Equal("Second", (await api.AddSlideNewParagraphAsync(name, 1, "0", new Paragraph { Text = "Second" }, position: 1)).Text);
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/paragraphs.pptx/slides/1/shapes/0/paragraphs", "{\"List\":[{\"Text\":\"First\"},{\"Text\":\"Second\"}]}");
             Assert.Equal(new[] { "First", "Second" }, (await api.GetSlideShapeParagraphsAsync(name, 1, "0")).List.Select(p => p.Text));
 
             await api.SetSlideShapeParagraphAsync(name, 1, "0", 1, new Paragraph { Text = "Centered", Alignment = "Center" });
             var paragraph = api.GetSlideShapeParagraph(name, 1, "0", 1);
             Assert.Equal(("Centered", "Center"), (paragraph.Text, paragraph.Alignment));
 
-            await api.DeleteSlideParagraphAsync(name, 1, "0", 1);
+            Assert.Equal("First", Assert.Single((await api.DeleteSlideParagraphAsync(name, 1, "0", 1)).List).Text);
             AssertNotFound(() => api.GetSlideShapeParagraph(name, 1, "0", 1));
-            api.DeleteSlideParagraphs(name, 1, "0", "0,1");
-            AssertNotFound(() => api.GetSlideShapeParagraphs(name, 1, "0"));
+            Assert.Empty(api.DeleteSlideParagraphs(name, 1, "0", "0,1").List);
         }
 
         [Fact]
@@ -75,19 +73,18 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("portions.pptx");
             var api = new ShapesApi(NewConfiguration());
-            Assert.Equal("Hello", api.AddSlideNewTextRange(name, 0, "2", 0, new Portion { Text = "Hello" }).Text);
-            Assert.Equal(" world", (await api.AddSlideNewTextRangeAsync(name, 0, "2", 0, new Portion { Text = " world" })).Text);
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/portions.pptx/slides/0/shapes/2/paragraphs/0/portions", "{\"List\":[{\"Text\":\"Hello\"},{\"Text\":\" world\"}]}");
-            Assert.Equal(new[] { "Hello", " world" }, (await api.GetSlideShapeTextRangesAsync(name, 0, "2", 0)).List.Select(p => p.Text));
+            Assert.Equal("Hello", api.AddSlideNewTextRange(name, 1, "2", 0, new Portion { Text = "Hello" }).Text);
+            Assert.Equal(" world", (await api.AddSlideNewTextRangeAsync(name, 1, "2", 0, new Portion { Text = " world" })).Text);
+            Assert.Equal(new[] { "Hello", " world" }, (await api.GetSlideShapeTextRangesAsync(name, 1, "2", 0)).List.Select(p => p.Text));
 
-            await api.SetParagraphTextRangePropertiesAsync(name, 0, "2", 0, 1, new Portion { Text = " there", FontBold = true, FontHeight = 18 });
-            var portion = await api.GetSlideShapeTextRangeAsync(name, 0, "2", 0, 1);
+            await api.SetParagraphTextRangePropertiesAsync(name, 1, "2", 0, 1, new Portion { Text = " there", FontBold = true, FontHeight = 18 });
+            var portion = await api.GetSlideShapeTextRangeAsync(name, 1, "2", 0, 1);
             Assert.Equal((" there", true, 18d), (portion.Text, portion.FontBold.Value, portion.FontHeight.Value));
 
-            await api.DeleteSlideTextRangeAsync(name, 0, "2", 0, 1);
-            AssertNotFound(() => api.GetSlideShapeTextRange(name, 0, "2", 0, 1));
-            api.DeleteSlideTextRanges(name, 0, "2", 0, "0");
-            AssertNotFound(() => api.GetSlideShapeTextRanges(name, 0, "2", 0));
+            Assert.Equal("Hello", Assert.Single((await api.DeleteSlideTextRangeAsync(name, 1, "2", 0, 1)).List).Text);
+            AssertNotFound(() => api.GetSlideShapeTextRange(name, 1, "2", 0, 1));
+            api.DeleteSlideTextRanges(name, 1, "2", 0);
+            AssertNotFound(() => api.GetSlideShapeTextRanges(name, 1, "2", 0));
         }
 
         [Fact]
@@ -119,14 +116,16 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("properties.pptx");
             var api = new PropertiesApi(NewConfiguration());
-            api.SetPptDocumentProperties(name, new DocumentProperties { List = new List<DocumentProperty> { new DocumentProperty { Name = "Title", Value = "Plan" }, new DocumentProperty { Name = "Author", Value = "Ann" } } });
-            Assert.Equal(new[] { "Title=Plan", "Author=Ann" }, (await api.GetPptDocumentPropertiesAsync(name)).List.Select(p => p.Name + "=" + p.Value));
-
-            await api.SetPptDocumentPropertyAsync(name, "Company", new DocumentProperty { Name = "Company", Value = "Acme", BuiltIn = false });
-            Assert.Equal("Acme", api.GetPptDocumentProperty(name, "Company").Value);
-
-            api.DeletePptDocumentProperty(name, "Company");
+            Assert.Equal("Acme", api.SetPptDocumentProperty(name, "Company", new DocumentProperty { Name = "Company", Value = "Acme" }).Value);
+            await api.SetPptDocumentPropertyAsync(name, "Dept", new DocumentProperty { Name = "Dept", Value = "Sales", BuiltIn = false });
+            Assert.Equal(new[] { "Company=Acme", "Dept=Sales" }, (await api.GetPptDocumentPropertiesAsync(name)).List.Select(p => p.Name + "=" + p.Value));
+            Assert.Equal("Sales", api.GetPptDocumentProperty(name, "Dept").Value);
+            Assert.Equal("Dept", Assert.Single(api.DeletePptDocumentProperty(name, "Company").List).Name);
             AssertNotFound(() => api.GetPptDocumentProperty(name, "Company"));
+
+            var set = api.SetPptDocumentProperties(name, new DocumentProperties { List = new List<DocumentProperty> { new DocumentProperty { Name = "Title", Value = "Plan" }, new DocumentProperty { Name = "Author", Value = "Ann" } } });
+            Assert.Equal(new[] { "Title", "Author" }, set.List.Select(p => p.Name));
+            Assert.Equal("Plan", (await api.GetPptDocumentPropertyAsync(name, "Title")).Value);
             await api.DeletePptDocumentPropertiesAsync(name);
             AssertNotFound(() => api.GetPptDocumentProperties(name));
         }
@@ -136,21 +135,21 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("slides.pptx");
             var api = new SlidesApi(NewConfiguration());
-            api.AddSlide(name, 1, layoutAlias: "Blank");
-            await api.CopySlideAsync(name, 0, 2);
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/slides.pptx/slides", "{\"List\":[{\"Width\":720},{\"Width\":720}]}");
+            Assert.Single(api.AddSlide(name, 1, layoutAlias: "Blank").List);
+            Assert.Equal(2, (await api.CopySlideAsync(name, 1, 2)).List.Count);
             Assert.Equal(2, api.GetSlidesList(name).List.Count);
-            Assert.NotNull(api.MoveSlide(name, 0, 2));
-            Assert.NotNull(await api.ReorderManySlideAsync(name, "0,1", "1,0"));
+            Assert.Equal(2, api.MoveSlide(name, 1, 2).List.Count);
+            Assert.Equal(2, (await api.ReorderManySlideAsync(name, "1,2", "2,1")).List.Count);
 
-            await api.SetSlideAsync(name, 1, new Slide { Width = 720, LayoutSlide = "Title" });
-            var slide = api.GetSlide(name, 1);
+            await api.SetSlideAsync(name, 2, new Slide { Width = 720, LayoutSlide = "Title" });
+            var slide = api.GetSlide(name, 2);
             Assert.Equal((720d, "Title"), (slide.Width.Value, slide.LayoutSlide));
 
-            api.DeleteSlideByIndex(name, 1);
-            AssertNotFound(() => api.GetSlide(name, 1));
-            await api.DeleteSlidesListAsync(name, "0,1");
-            AssertNotFound(() => api.GetSlidesList(name));
+            Assert.Single(api.DeleteSlideByIndex(name, 1).List);
+            Assert.Equal(720d, api.GetSlide(name, 1).Width);
+            AssertNotFound(() => api.GetSlide(name, 2));
+            Assert.Empty((await api.DeleteSlidesListAsync(name, "1")).List);
+            Assert.Empty(api.GetSlidesList(name).List);
         }
 
         [Fact]
@@ -165,10 +164,11 @@ namespace CloudSdk.Tests
             api.DeleteSlideBackground(name, 0);
             AssertNotFound(() => api.GetSlideBackground(name, 0));
 
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/background.pptx/slides/0/comments", "{\"List\":[{\"Author\":\"Ann\",\"Text\":\"Nice\"}]}");
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/background.pptx/slides/0/comments/1", "{\"Author\":\"Bob\",\"Text\":\"Shorter\"}");
-            Assert.Equal("Ann: Nice", api.GetSlideComments(name, 0).List.Select(c => c.Author + ": " + c.Text).Single());
-            await api.DeleteSlideCommentAsync(name, 0, 1);
+            // Slide comments are read from what only the real service knows.
+            AssertNotFound(() => api.GetSlideComments(name, 0));
+            _service.Seed(HttpMethod.Put, "v1/powerpoint/background.pptx/slides/0/comments", "{\"List\":[{\"Author\":\"Ann\",\"Text\":\"Nice\"},{\"Author\":\"Bob\",\"Text\":\"Short\"}]}");
+            Assert.Equal(new[] { "Ann: Nice", "Bob: Short" }, api.GetSlideComments(name, 0).List.Select(c => c.Author + ": " + c.Text));
+            Assert.Equal("Ann", Assert.Single((await api.DeleteSlideCommentAsync(name, 0, 1)).List).Author);
             AssertNotFound(() => api.DeleteSlideComment(name, 0, 1));
             api.DeleteSlideComments(name, 0);
             AssertNotFound(() => api.GetSlideComments(name, 0));
@@ -184,8 +184,7 @@ namespace CloudSdk.Tests
             Assert.Equal(content, File.ReadAllBytes(Path.Combine(_service.Storage, "slides-out", "slide.pdf")));
 
             using var result = await api.SaveSlideAsAsync(name, 1, "png", new ExportOptions { DefaultRegularFont = "Arial" });
-            using var reader = new StreamReader(result);
-            Assert.Equal("{\"DefaultRegularFont\":\"Arial\"}", reader.ReadToEnd());
+            Assert.Equal(content, DocServiceFixture.Bytes(result));
         }
 
         [Fact]
@@ -193,22 +192,21 @@ namespace CloudSdk.Tests
         {
             var name = _service.PutDocument("tables.pptx");
             var api = new TableApi(NewConfiguration());
-            var added = api.AddSlideTable(name, 0, 10, 20, "30,30", "60,60", "a,b;c,d");
+            var added = api.AddSlideTable(name, 1, 10, 20, "30,30", "60,60", "a,b;c,d");
             Assert.Equal((10d, 20d), (added.X.Value, added.Y.Value));
+            await api.AddSlideTableAsync(name, 1, 50, 60, "30", "60", "e");
+            Assert.Equal(50d, (await api.GetSlideTableAsync(name, 1, "1")).X);
 
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/tables.pptx/slides/0/tables/1", "{\"Name\":\"Prices\",\"Rows\":[{\"Height\":30,\"Cells\":[{\"Text\":\"a\"},{\"Text\":\"b\"}]}],\"Columns\":[{\"Width\":60},{\"Width\":60}]}");
-            var table = await api.GetSlideTableAsync(name, 0, "1");
-            Assert.Equal(("Prices", "b", 60d), (table.Name, table.Rows[0].Cells[1].Text, table.Columns[1].Width.Value));
+            Assert.NotNull(api.SetSlideTableCellFormat(name, 1, "1", new TableCell { RowIndex = 0, ColumnIndex = 1, FillColor = "#FFFF00" }));
+            Assert.NotNull(await api.SetSlideTableCellTextFormatAsync(name, 1, "1", "0:1", source: new Portion { FontBold = true }));
+            Assert.NotNull(api.MergeSlideTableCell(name, 1, "1", "0:0 -> 0:1"));
+            Assert.NotNull(await api.SplitSlideTableCellAsync(name, 1, "1", "0:0"));
+            Assert.NotNull(api.SetSlideTableColumnWidth(name, 1, "1", 1, 80));
+            Assert.NotNull(await api.SetSlideTableRowHeightAsync(name, 1, "1", 0, 40));
 
-            Assert.NotNull(api.SetSlideTableCellFormat(name, 0, "1", new TableCell { RowIndex = 0, ColumnIndex = 1, FillColor = "#FFFF00" }));
-            Assert.NotNull(await api.SetSlideTableCellTextFormatAsync(name, 0, "1", "0:1", source: new Portion { FontBold = true }));
-            Assert.NotNull(api.MergeSlideTableCell(name, 0, "1", "0:0 -> 0:1"));
-            Assert.NotNull(await api.SplitSlideTableCellAsync(name, 0, "1", "0:0"));
-            Assert.NotNull(api.SetSlideTableColumnWidth(name, 0, "1", 1, 80));
-            Assert.NotNull(await api.SetSlideTableRowHeightAsync(name, 0, "1", 0, 40));
-
-            await api.DeleteSlideTableAsync(name, 0, "1");
-            AssertNotFound(() => api.GetSlideTable(name, 0, "1"));
+            await api.DeleteSlideTableAsync(name, 1, "0");
+            Assert.Equal(50d, api.GetSlideTable(name, 1, "0").X);
+            AssertNotFound(() => api.GetSlideTable(name, 1, "1"));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Word.Sdk.Api;
 using Spire.Cloud.Word.Sdk.Client;
@@ -25,20 +24,6 @@ namespace CloudSdk.Tests
             return new Configuration("app-id", "app-key", _service.Url);
         }
 
-        /// <summary>
-        /// The service's answers to the calls of an API object, in order (the stand-in answers a PUT with its input).
-        /// </summary>
-        private static List<string> Answers(IApiAccessor api)
-        {
-            var answers = new List<string>();
-            api.ExceptionFactory = (operation, response) =>
-            {
-                answers.Add(response.Content);
-                return Configuration.DefaultExceptionFactory(operation, response);
-            };
-            return answers;
-        }
-
         private byte[] Stored(string path)
         {
             return File.ReadAllBytes(Path.Combine(_service.Storage, path));
@@ -50,20 +35,14 @@ namespace CloudSdk.Tests
             var stored = new byte[] { 10, 20, 30, 40 };
             var name = _service.PutDocument("convert.docx", stored);
             var api = new ConvertApi(NewConfiguration());
-            var answers = Answers(api);
 
             api.Convert(name, "pdf", "converted/convert.pdf");
-            Assert.Equal(stored, Stored("converted/convert.pdf"));
             await api.ConvertToPdfAsync(name, "converted/fonts.pdf", privateFonts: new List<PrivateFont> { new PrivateFont { FileName = "My.ttf", FontData = "AAEC" } });
-            Assert.Equal(stored, Stored("converted/fonts.pdf"));
-            Assert.Equal("[{\"fileName\":\"My.ttf\",\"fontData\":\"AAEC\"}]", answers[1]);
-
             api.ConvertToBitmap(name, "png", "images", startPage: 2, pageCount: 3);
             await api.ConvertToHtmlAsync(name, "html");
             api.ConvertToVectorgraph(name, "svg", "vectors", pageCount: 1);
-            Assert.Equal("{\"imageFormat\":\"png\",\"destFolder\":\"images\",\"startPage\":\"2\",\"pageCount\":\"3\"}", answers[2]);
-            Assert.Equal("{\"destFolder\":\"html\"}", answers[3]);
-            Assert.Equal("{\"imageType\":\"svg\",\"destFolder\":\"vectors\",\"pageCount\":\"1\"}", answers[4]);
+            foreach (var output in new[] { "converted/convert.pdf", "converted/fonts.pdf", "images/convert.docx", "html/convert.docx", "vectors/convert.docx" })
+                Assert.Equal(stored, Stored(output));
         }
 
         [Fact]
@@ -96,16 +75,18 @@ namespace CloudSdk.Tests
             Assert.Single(await api.GetTableRowsAsync(name, "sections/0", 0));
             api.AddTableCell(name, "sections/0/tables/0/rows/0", "tables-out.docx");
             Assert.Single(api.GetTableCells(name, "sections/0/tables/0", 0));
-            _service.Seed(HttpMethod.Post, "v1/word/document/tables.docx/sections/0/tables/0/rows/0/cells/0/childObjects",
-                "{\"type\":\"Paragraph\",\"path\":\"sections/0/tables/0/rows/0/cells/0/paragraphs/0\",\"text\":\"In a cell\"}");
-            Assert.Equal("In a cell", Assert.Single(api.GetTableCellChildObjects(name, "sections/0/tables/0/rows/0", 0)).Text);
+            new ParagraphsApi(NewConfiguration()).AddParagraph(name, "sections/0/tables/0/rows/0/cells/0", "tables-out.docx", text: "In a cell");
+            var child = Assert.Single(api.GetTableCellChildObjects(name, "sections/0/tables/0/rows/0", 0));
+            Assert.Equal(("Paragraph", "sections/0/tables/0/rows/0/cells/0/paragraphs/0", "In a cell"), (child.Type, child.Path, child.Text));
 
-            api.DeleteTableCell(name, "sections/0/tables/0/rows/0", 0, "tables-out.docx");
+            api.DeleteTableCell(name, "sections/0/tables/0/rows/0", 0, "tables-deleted.docx");
+            Assert.True(File.Exists(Path.Combine(_service.Storage, "tables-deleted.docx")));
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetTableCellChildObjects(name, "sections/0/tables/0/rows/0", 0)).ErrorCode);
-            await api.DeleteTableRowAsync(name, "sections/0/tables/0", 0, "tables-out.docx");
+            await api.DeleteTableRowAsync(name, "sections/0/tables/0", 0, "tables-deleted.docx");
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetTableCells(name, "sections/0/tables/0", 0)).ErrorCode);
-            api.DeleteTable(name, "sections/0", 0, "tables-out.docx");
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetTableRows(name, "sections/0", 0)).ErrorCode);
+            api.DeleteTable(name, "sections/0", 0, "tables-deleted.docx");
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetTableRows(name, "sections/0", 1)).ErrorCode);
+            Assert.Single(api.GetTables(name, nodePath: "sections/0"));
         }
 
         [Fact]

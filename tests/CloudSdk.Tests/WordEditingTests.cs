@@ -71,6 +71,7 @@ namespace CloudSdk.Tests
             Assert.True(File.Exists(Stored("background/upload.docx")));
 
             api.DeleteBackground(name, "background/deleted.docx");
+            Assert.True(File.Exists(Stored("background/deleted.docx")));
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBackgroundColor(name)).ErrorCode);
         }
 
@@ -80,16 +81,21 @@ namespace CloudSdk.Tests
             var name = _service.PutDocument("bookmarks.docx");
             var api = new BookmarksApi(NewConfiguration());
             api.AddBookmark(name, Paragraph, 0, "sections/0/paragraphs/1", 5, "Intro", "bookmarks-out.docx");
-            await api.AddBookmarkAsync(name, "sections/0/paragraphs/2", 1, "sections/0/paragraphs/2", 9, "Outro", "bookmarks-out.docx");
+            await api.AddBookmarkAsync(name, "sections/0/paragraphs/2", 1, "sections/0/paragraphs/2", 9, "Last words", "bookmarks-out.docx");
             var bookmarks = api.GetBookmarks(name);
-            Assert.Equal(new[] { "Intro", "Outro" }, bookmarks.Select(b => b.BookmarkName));
+            Assert.Equal(new[] { "Intro", "Last words" }, bookmarks.Select(b => b.BookmarkName));
             Assert.Equal(("sections/0/paragraphs/1", 5), (bookmarks[0].EndParagraphPath, bookmarks[0].EndIndexInParagraph));
             Assert.True(File.Exists(Stored("bookmarks-out.docx")));
 
+            // A bookmark's content is read from what only the real service knows.
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBookmarkContent(name, "Intro")).ErrorCode);
             _service.Seed(HttpMethod.Put, "v1/word/document/bookmarks.docx/bookmarks/Intro/content", "Hello bookmark");
             Assert.Equal("Hello bookmark", await api.GetBookmarkContentAsync(name, "Intro"));
-            api.DeleteBookmark(name, "Intro", "bookmarks-out.docx");
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBookmarkContent(name, "Intro")).ErrorCode);
+
+            api.DeleteBookmark(name, "Last words", "bookmarks-deleted.docx");
+            Assert.True(File.Exists(Stored("bookmarks-deleted.docx")));
+            Assert.Equal("Intro", Assert.Single(api.GetBookmarks(name)).BookmarkName);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.DeleteBookmark(name, "Last words", "bookmarks-deleted.docx")).ErrorCode);
         }
 
         [Fact]
@@ -123,14 +129,14 @@ namespace CloudSdk.Tests
             Assert.Equal(2, api.GetShapes(name, paragraphPath: Paragraph).Count);
             Assert.True(File.Exists(Stored("shapes-out.docx")));
 
-            _service.Seed(HttpMethod.Post, "v1/word/document/shapes.docx/shapes", "{\"type\":\"Shape\",\"path\":\"sections/0/paragraphs/3/shapes/0\"}");
-            Assert.Equal("sections/0/paragraphs/3/shapes/0", Assert.Single(await api.GetShapesAsync(name)).Path);
-
             api.UpdateShapeFormat(name, Paragraph, 1, new ShapeFormat { Width = 80, FillColor = new Color { Red = 0, Green = 0, Blue = 255 } }, "shapes-out.docx");
             var format = await api.GetShapeFormatAsync(name, Paragraph, 1);
             Assert.Equal((80.0, 0, 255), (format.Width, format.FillColor.Red, format.FillColor.Blue));
 
-            api.DeleteShape(name, Paragraph, 1, "shapes-out.docx");
+            api.DeleteShape(name, Paragraph, 0, "shapes-deleted.docx");
+            Assert.True(File.Exists(Stored("shapes-deleted.docx")));
+            Assert.Single(await api.GetShapesAsync(name, paragraphPath: Paragraph));
+            Assert.Equal(80.0, api.GetShapeFormat(name, Paragraph, 0).Width);
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetShapeFormat(name, Paragraph, 1)).ErrorCode);
         }
 

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Word.Sdk.Api;
 using Spire.Cloud.Word.Sdk.Client;
@@ -67,9 +66,10 @@ namespace CloudSdk.Tests
             await api.CreateDocumentAsync("docx", "children.docx", "documents");
             Assert.True(File.Exists(Path.Combine(_service.Storage, "documents", "children.docx")));
 
-            _service.Seed(HttpMethod.Post, "v1/word/document/children.docx/childObjects?folder=documents", "{\"type\":\"Paragraph\",\"path\":\"sections/0/paragraphs/0\",\"text\":\"Hi\"}");
-            var children = api.GetDocumentChildObjects("children.docx", "documents");
-            Assert.Equal("sections/0/paragraphs/0", Assert.Single(children).Path);
+            new SectionsApi(NewConfiguration()).AddSection("children.docx", "documents/children.docx", "documents");
+            new ParagraphsApi(NewConfiguration()).AddParagraph("children.docx", "sections/0", "documents/children.docx", "documents", text: "Hi");
+            var child = Assert.Single(api.GetDocumentChildObjects("children.docx", "documents"));
+            Assert.Equal(("Section", "sections/0"), (child.Type, child.Path));
         }
 
         [Fact]
@@ -86,23 +86,32 @@ namespace CloudSdk.Tests
             var format = api.GetParagraphFormat(name, "sections/0", 1);
             Assert.Equal("Center", format.HorizontalAlignment);
             Assert.Equal(12, format.LeftIndent);
+            new ShapesApi(NewConfiguration()).AddShape(name, "sections/0/paragraphs/1", new ShapeFormat { ShapeType = "Rectangle" }, "paragraphs-out.docx");
+            Assert.Equal("sections/0/paragraphs/1/shapes/0", Assert.Single(api.GetParagraphChildObjects(name, "sections/0", 1)).Path);
 
-            api.DeleteParagraph(name, "sections/0", 1, "paragraphs-out.docx");
+            api.DeleteParagraph(name, "sections/0", 0, "paragraphs-deleted.docx");
+            Assert.True(File.Exists(Path.Combine(_service.Storage, "paragraphs-deleted.docx")));
+            Assert.Equal("Second", Assert.Single(api.GetParagraphs(name, nodePath: "sections/0")).Text);
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetParagraphFormat(name, "sections/0", 1)).ErrorCode);
         }
 
         [Fact]
-        public async Task Sections_AddListAndPageSetup()
+        public async Task Sections_AddListPageSetupAndChildObjects()
         {
             var name = _service.PutDocument("sections.docx");
             var api = new SectionsApi(NewConfiguration());
-            api.AddSection(name, "sections-out.docx", sectionIndex: 1);
-            Assert.Single(api.GetSections(name));
+            api.AddSection(name, "sections-out.docx");
+            await api.AddSectionAsync(name, "sections-out.docx", sectionIndex: 1);
+            Assert.Equal(2, api.GetSections(name).Count);
 
             api.UpdatePageSetup(name, 1, new PageSetup { PageWidth = 595, Orientation = "Landscape" }, "sections-out.docx");
             var pageSetup = await api.GetPageSetupAsync(name, 1);
             Assert.Equal(595, pageSetup.PageWidth);
             Assert.Equal("Landscape", pageSetup.Orientation);
+
+            new TablesApi(NewConfiguration()).AddTable(name, "sections/1", 2, 2, "sections-out.docx");
+            Assert.Equal(("Table", "sections/1/tables/0"), api.GetSectionChildObjects(name, 1).Select(c => (c.Type, c.Path)).Single());
+            Assert.Empty(await api.GetSectionChildObjectsAsync(name, 0));
         }
     }
 }
