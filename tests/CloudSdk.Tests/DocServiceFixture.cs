@@ -46,14 +46,14 @@ namespace CloudSdk.Tests
 
         /// <summary>
         /// Puts at a route by raw HTTP what only the real service could answer there (what processing a
-        /// document tells, which no operation of the library writes): a PUT keeps it as the item there.
+        /// document tells, which no operation of the library writes): a PUT that keeps it as the item there.
         /// </summary>
-        public void Seed(HttpMethod method, string pathAndQuery, string json)
+        public void Seed(string pathAndQuery, string json)
         {
             using var http = new HttpClient { BaseAddress = new Uri(Url) };
             var signIn = new FormUrlEncodedContent(new Dictionary<string, string> { ["client_id"] = "tests", ["client_secret"] = "tests" });
             var answer = http.PostAsync("v1/oauth/token", signIn).Result.Content.ReadAsStringAsync().Result;
-            var request = new HttpRequestMessage(method, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+            var request = new HttpRequestMessage(HttpMethod.Put, pathAndQuery) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
             request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", JsonDocument.Parse(answer).RootElement.GetProperty("access_token").GetString());
             http.Send(request).EnsureSuccessStatusCode();
         }

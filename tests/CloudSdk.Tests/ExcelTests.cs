@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Excel.Sdk.Api;
 using Spire.Cloud.Excel.Sdk.Client;
@@ -112,7 +111,7 @@ namespace CloudSdk.Tests
             var book = _service.PutDocument("ranges.xlsx");
             // Named ranges, formula results, comments and merged cells are read from what only the real service knows.
             Assert.Equal(404, Assert.Throws<ApiException>(() => Sheets().GetNamedRanges(book)).ErrorCode);
-            _service.Seed(HttpMethod.Put, "ranges.xlsx/worksheets/ranges", "{\"list\":[\"Totals\",\"Prices\"]}");
+            _service.Seed("ranges.xlsx/worksheets/ranges", "{\"list\":[\"Totals\",\"Prices\"]}");
             var api = Sheets();
             Assert.Equal(new[] { "Totals", "Prices" }, api.GetNamedRanges(book).List);
             Assert.Equal(new[] { "Totals", "Prices" }, (await api.GetNamedRangesAsyncWithHttpInfo(book)).Data.List);
@@ -122,7 +121,7 @@ namespace CloudSdk.Tests
         public void Worksheets_FormulaResult()
         {
             var book = _service.PutDocument("formula.xlsx");
-            _service.Seed(HttpMethod.Put, "formula.xlsx/worksheets/Sheet1/formulaResult", "{\"value\":\"3\",\"valueType\":\"Number\"}");
+            _service.Seed("formula.xlsx/worksheets/Sheet1/formulaResult", "{\"value\":\"3\",\"valueType\":\"Number\"}");
             var result = Sheets().CalculateFormula(book, "Sheet1", "=1+2");
             Assert.Equal(("3", "Number"), (result.Value, result.ValueType));
         }
@@ -131,8 +130,8 @@ namespace CloudSdk.Tests
         public async Task Worksheets_ReadComments()
         {
             var book = _service.PutDocument("comments.xlsx");
-            _service.Seed(HttpMethod.Put, "comments.xlsx/worksheets/Sheet1/comments/A1", "{\"cellName\":\"A1\",\"author\":\"Ann\",\"text\":\"Check\"}");
-            _service.Seed(HttpMethod.Put, "comments.xlsx/worksheets/Sheet1/comments", "{\"list\":[{\"cellName\":\"A1\",\"text\":\"Check\"},{\"cellName\":\"C3\",\"text\":\"Sum\"}]}");
+            _service.Seed("comments.xlsx/worksheets/Sheet1/comments/A1", "{\"cellName\":\"A1\",\"author\":\"Ann\",\"text\":\"Check\"}");
+            _service.Seed("comments.xlsx/worksheets/Sheet1/comments", "{\"list\":[{\"cellName\":\"A1\",\"text\":\"Check\"},{\"cellName\":\"C3\",\"text\":\"Sum\"}]}");
             var api = Sheets();
             var comment = api.GetComment(book, "Sheet1", "A1");
             Assert.Equal(("A1", "Ann", "Check"), (comment.CellName, comment.Author, comment.Text));
@@ -143,7 +142,7 @@ namespace CloudSdk.Tests
         public async Task Worksheets_ReadMergedCell()
         {
             var book = _service.PutDocument("merged.xlsx");
-            _service.Seed(HttpMethod.Put, "merged.xlsx/worksheets/Sheet1/mergedCells/1", "{\"startRow\":2,\"startColumn\":3,\"totalRows\":2,\"totalColumns\":4}");
+            _service.Seed("merged.xlsx/worksheets/Sheet1/mergedCells/1", "{\"startRow\":2,\"startColumn\":3,\"totalRows\":2,\"totalColumns\":4}");
             var api = Sheets();
             var merged = api.GetMergedCell(book, "Sheet1", 1);
             Assert.Equal((2, 3, 2, 4), (merged.StartRow, merged.StartColumn, merged.TotalRows, merged.TotalColumns));

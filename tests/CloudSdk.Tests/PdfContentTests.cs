@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Pdf.Sdk.Api;
 using Spire.Cloud.Pdf.Sdk.Client;
@@ -48,9 +47,9 @@ namespace CloudSdk.Tests
 
             // A single list box, push button or radio button field is read from what only the real service knows.
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetListBoxFieldinfo(name, "colors")).ErrorCode);
-            _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/colors/listBoxField", "{\"name\":\"colors\",\"selectedIndex\":2}");
-            _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/send/pushButton", "{\"name\":\"send\",\"text\":\"Send\"}");
-            _service.Seed(HttpMethod.Put, "v1/pdf/form.pdf/field/kind/radioButtonField", "{\"name\":\"kind\",\"options\":[\"a\",\"b\"]}");
+            _service.Seed("v1/pdf/form.pdf/field/colors/listBoxField", "{\"name\":\"colors\",\"selectedIndex\":2}");
+            _service.Seed("v1/pdf/form.pdf/field/send/pushButton", "{\"name\":\"send\",\"text\":\"Send\"}");
+            _service.Seed("v1/pdf/form.pdf/field/kind/radioButtonField", "{\"name\":\"kind\",\"options\":[\"a\",\"b\"]}");
             Assert.Equal(2, api.GetListBoxFieldinfo(name, "colors").SelectedIndex);
             Assert.Equal("Send", (await api.GetPushButtonFieldinfoAsync(name, "send")).Text);
             Assert.Equal(new[] { "a", "b" }, api.GetRadioButtonFieldinfo(name, "kind").Options);

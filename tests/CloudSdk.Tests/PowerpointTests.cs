@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Spire.Cloud.Powerpoint.Sdk.Api;
 using Spire.Cloud.Powerpoint.Sdk.Client;
@@ -166,7 +165,7 @@ namespace CloudSdk.Tests
 
             // Slide comments are read from what only the real service knows.
             AssertNotFound(() => api.GetSlideComments(name, 0));
-            _service.Seed(HttpMethod.Put, "v1/powerpoint/background.pptx/slides/0/comments", "{\"List\":[{\"Author\":\"Ann\",\"Text\":\"Nice\"},{\"Author\":\"Bob\",\"Text\":\"Short\"}]}");
+            _service.Seed("v1/powerpoint/background.pptx/slides/0/comments", "{\"List\":[{\"Author\":\"Ann\",\"Text\":\"Nice\"},{\"Author\":\"Bob\",\"Text\":\"Short\"}]}");
             Assert.Equal(new[] { "Ann: Nice", "Bob: Short" }, api.GetSlideComments(name, 0).List.Select(c => c.Author + ": " + c.Text));
             Assert.Equal("Ann", Assert.Single((await api.DeleteSlideCommentAsync(name, 0, 1)).List).Author);
             AssertNotFound(() => api.DeleteSlideComment(name, 0, 1));

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -89,7 +88,7 @@ namespace CloudSdk.Tests
 
             // A bookmark's content is read from what only the real service knows.
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetBookmarkContent(name, "Intro")).ErrorCode);
-            _service.Seed(HttpMethod.Put, "v1/word/document/bookmarks.docx/bookmarks/Intro/content", "Hello bookmark");
+            _service.Seed("v1/word/document/bookmarks.docx/bookmarks/Intro/content", "Hello bookmark");
             Assert.Equal("Hello bookmark", await api.GetBookmarkContentAsync(name, "Intro"));
 
             api.DeleteBookmark(name, "Last words", "bookmarks-deleted.docx");
