@@ -33,6 +33,12 @@ public sealed class Server : IDisposable
     /// <summary>Collections whose items are counted from 1 (PDF pages and attachment order numbers, Powerpoint slides).</summary>
     static readonly HashSet<string> CountedFromOne = new(StringComparer.OrdinalIgnoreCase) { "pages", "attachments", "slides" };
 
+    /// <summary>The upload fields that the service keeps as an attachment's name and description.</summary>
+    static readonly Dictionary<string, string> AttachmentFields = new(StringComparer.OrdinalIgnoreCase)
+    {
+        ["attachmentFileName"] = "name", ["attachmentDescription"] = "description",
+    };
+
     static readonly JsonSerializerOptions Plain = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
     readonly HttpListener listener = new();
@@ -160,7 +166,7 @@ public sealed class Server : IDisposable
             var fields = new JsonObject();
             foreach (var (name, fileName, data) in ParseMultipart(body, request.ContentType))
                 if (fileName != null) uploaded ??= data;
-                else fields[name] = Encoding.UTF8.GetString(data);
+                else fields[AttachmentFields.GetValueOrDefault(name, name)] = Encoding.UTF8.GetString(data);
             input = new Item(fields, uploaded);
         }
         else input = new Item(ValuesAsJson(values), null);
@@ -247,12 +253,16 @@ public sealed class Server : IDisposable
 
     /// <summary>
     /// A POST adds its input (a list model's items one by one) to the collection at the path; a PUT keeps it there,
-    /// updating the fields of a JSON object kept there already (a list model becomes the collection there). The answer
-    /// is the item, with the collection directly below the document as "list" for operations that answer that.
+    /// updating the fields of a JSON object kept there already (a list model becomes the collection there), or of the
+    /// item anywhere in the document whose id the path ends in. A new item below a collection, given no name, is named
+    /// by its last segment. The answer is the item, with the collection directly below the document as "list" for
+    /// operations that answer that.
     /// </summary>
     static Reply Write(Node root, List<string> rest, string method, Item input, bool word)
     {
-        var node = Find(root, rest, true, out _);
+        Node parent = null;
+        var node = (method == "PUT" && rest.Count > 0 ? Find(root, rest, false, out parent) ?? WithId(root, rest[^1]) : null)
+            ?? Find(root, rest, true, out parent);
         var list = ListOf(input.Json);
         Item answer = input;
         if (method == "POST")
@@ -267,7 +277,13 @@ public sealed class Server : IDisposable
             foreach (var (name, value) in fields) kept[name] = value?.DeepClone();
             answer = node.Value = node.Value with { Bytes = input.Bytes ?? node.Value.Bytes };
         }
-        else node.Value = input;
+        else
+        {
+            node.Value = input;
+            if (method == "PUT" && rest.Count > 1 && !int.TryParse(rest[^1], out _) && rest[^2].EndsWith('s') && parent?.Value == null
+                && input.Json is JsonObject named && !named.Any(f => IsNameField(f.Key)))
+                named["name"] = rest[^1];
+        }
         if (!AnswersBytes(answer) && answer.Json?.DeepClone() is JsonObject reply && ListOf(reply) == null && rest.Count > 0
             && root.Children.TryGetValue(rest[0], out var top) && View(top, word) is JsonNode collection)
         {
@@ -327,8 +343,7 @@ public sealed class Server : IDisposable
             int first = collection != null && CountedFromOne.Contains(collection) ? 1 : 0;
             node = node.Children.GetValueOrDefault(segment)
                 ?? (int.TryParse(segment, out int i) && node.Items != null && i - first >= 0 && i - first < node.Items.Count ? node.Items[i - first] : null)
-                ?? node.Items?.FirstOrDefault(n => n.Value.Json is JsonObject o && o.Any(f =>
-                    (f.Key.EndsWith("name", StringComparison.OrdinalIgnoreCase) || f.Key.Equals("title", StringComparison.OrdinalIgnoreCase))
+                ?? node.Items?.FirstOrDefault(n => n.Value.Json is JsonObject o && o.Any(f => IsNameField(f.Key)
                     && f.Value is JsonValue v && v.TryGetValue(out string s) && s.Equals(segment, StringComparison.OrdinalIgnoreCase)));
             if (node == null && create) parent.Children[segment] = node = new Node();
             collection = segment;
@@ -350,9 +365,20 @@ public sealed class Server : IDisposable
     static JsonArray ListOf(JsonNode json) =>
         (json as JsonObject)?.FirstOrDefault(f => f.Key.Equals("list", StringComparison.OrdinalIgnoreCase)).Value as JsonArray;
 
+    /// <summary>A field that names an item: one ending in "name", or its title.</summary>
+    static bool IsNameField(string key) =>
+        key.EndsWith("name", StringComparison.OrdinalIgnoreCase) || key.Equals("title", StringComparison.OrdinalIgnoreCase);
+
+    static string IdOf(Node node) => node.Value?.Json is JsonObject o && o["id"] is JsonValue v && v.TryGetValue(out string id) ? id : null;
+
+    /// <summary>The item with the id anywhere below the node, or null.</summary>
+    static Node WithId(Node node, string id) =>
+        (node.Items ?? new()).Concat(node.Children.Values)
+            .Select(n => id.Equals(IdOf(n), StringComparison.OrdinalIgnoreCase) ? n : WithId(n, id)).FirstOrDefault(n => n != null);
+
     static int RemoveIds(Node node, HashSet<string> ids)
     {
-        bool Named(Node n) => n.Value?.Json is JsonObject o && o["id"] is JsonValue v && v.TryGetValue(out string id) && ids.Contains(id);
+        bool Named(Node n) => IdOf(n) is string id && ids.Contains(id);
         int removed = node.Items?.RemoveAll(Named) ?? 0;
         foreach (var key in node.Children.Where(c => Named(c.Value)).Select(c => c.Key).ToList())
         {

@@ -65,8 +65,8 @@ namespace CloudSdk.Tests
         {
             var book = _service.PutDocument("add.xlsx");
             var api = Sheets();
-            Assert.Single(api.PutAddNewWorksheet(book, "First", 1).List);
-            Assert.Equal(2, (await api.PutAddNewWorksheetAsyncWithHttpInfo(book, "Second", sheettype: "VB")).Data.List.Count);
+            Assert.Equal("First", Assert.Single(api.PutAddNewWorksheet(book, "First", 1).List).Name);
+            Assert.Equal(new[] { "First", "Second" }, (await api.PutAddNewWorksheetAsyncWithHttpInfo(book, "Second", sheettype: "VB")).Data.List.Select(s => s.Name));
         }
 
         [Fact]

@@ -81,6 +81,7 @@ namespace CloudSdk.Tests
             api.ReplacePopupAnnotationByID(name, "notes-replaced.pdf", "a5", new PopupAnnotation { Open = false });
             api.ReplaceRubberStampAnnotationByID(name, "notes-replaced.pdf", "a6", new RubberStampAnnotation { Icon = "Final" });
             Assert.True(Stored("notes-replaced.pdf"));
+            Assert.Equal("New", api.GetPageAnnotation(name, 1).List[0].Text);
 
             api.DeleteAnnotationsByID(name, "notes-out.pdf", new List<string> { "a1", "a6" });
             Assert.Equal(new[] { "a2", "a3", "a4", "a5" }, (await api.GetPageAnnotationAsync(name, 1)).List.Select(a => a.Id));
@@ -100,7 +101,8 @@ namespace CloudSdk.Tests
             await api.AddAttachmentAsync(name, "attach-out.pdf", new MemoryStream(table), "table.csv");
             Assert.True(Stored("attach-out.pdf"));
 
-            Assert.Equal(2, (await api.GetAttachmentsInfoAsync(name)).List.Count);
+            var attachments = (await api.GetAttachmentsInfoAsync(name)).List;
+            Assert.Equal(new[] { "notes.txt/my notes", "table.csv/" }, attachments.Select(a => a.Name + "/" + a.Description));
             Assert.Equal(notes, DocServiceFixture.Bytes(api.DownloadAttachment(name, 1)));
             Assert.Equal(table, DocServiceFixture.Bytes(await api.DownloadAttachmentAsync(name, 2)));
         }
