@@ -54,6 +54,8 @@ namespace CloudSdk.Tests
             var notFound = Assert.Throws<ApiException>(() => new SectionsApi("app-id", "app-key", _service.Url).GetPageSetup("absent.docx", 0));
             Assert.Equal(404, notFound.ErrorCode);
             Assert.Contains("absent.docx", (string)notFound.ErrorContent);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => new ParagraphsApi("app-id", "app-key", _service.Url).GetParagraphs("absent.docx")).ErrorCode);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => new WordDocumentApi("app-id", "app-key", _service.Url).GetDocumentChildObjects("absent.docx")).ErrorCode);
 
             var noService = Assert.Throws<ApiException>(() => nowhere.GetParagraphs("any.docx"));
             Assert.Equal(0, noService.ErrorCode);
