@@ -464,6 +464,9 @@ namespace Spire.Cloud.Excel.Sdk.Api
             // verify the required parameter 'cellName' is set
             if (cellName == null)
                 throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'cellName' when calling CellsApi->SetCellValue");
+            // verify the required parameter 'value' is set
+            if (value == null)
+                throw new Spire.Cloud.Excel.Sdk.Client.ApiException(400, "Missing required parameter 'value' when calling CellsApi->SetCellValue");
 
             // The same route as the synchronous form. The two copies must be kept in step.
             var localVarPath = "/{name}/worksheets/{sheetName}/cells/{cellName}/value";
