@@ -31,5 +31,21 @@ namespace Spire.Cloud.Powerpoint.Sdk.Model
         /// </summary>
         [DataMember(Name="Title", EmitDefaultValue=false)]
         public string Title { get; set; }
+
+        /// <summary>
+        /// Returns true if both links have the same fields
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj is ResourceUri other && Href == other.Href && Relation == other.Relation && LinkType == other.LinkType && Title == other.Title;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Href == null ? 0 : Href.GetHashCode();
+        }
     }
 }

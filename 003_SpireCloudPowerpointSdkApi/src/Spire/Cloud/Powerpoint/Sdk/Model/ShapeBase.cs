@@ -260,8 +260,9 @@ namespace Spire.Cloud.Powerpoint.Sdk.Model {
             // the left value's Equals accepts the right one. For nullable doubles == is false for
             // NaN but Equals is true, so two shapes whose Width is NaN still match through the
             // second branch. Reference-typed fields first try reference identity and then fall
-            // back to their own Equals. base.Equals(other) is repeated before every field, and any
-            // false result ends the comparison at once.
+            // back to their own Equals; the Shapes lists are compared item by item.
+            // base.Equals(other) is repeated before every field, and any false result ends the
+            // comparison at once.
             return 
                 base.Equals(other) && 
                 (
@@ -320,8 +321,8 @@ namespace Spire.Cloud.Powerpoint.Sdk.Model {
                 base.Equals(other) && 
                 (
                     this.Shapes == other.Shapes ||
-                    this.Shapes != null &&
-                    this.Shapes.Equals(other.Shapes)
+                    this.Shapes != null && other.Shapes != null &&
+                    this.Shapes.SequenceEqual(other.Shapes)
                 ) &&
                 base.Equals(other) && 
                 (
@@ -395,7 +396,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Model {
                 if (this.ZOrderPosition != null)
                     hash = hash * 59 + this.ZOrderPosition.GetHashCode();
                 if (this.Shapes != null)
-                    hash = hash * 59 + this.Shapes.GetHashCode();
+                    hash = hash * 59 + this.Shapes.Count;
                 if (this.FillFormat != null)
                     hash = hash * 59 + this.FillFormat.GetHashCode();
                 if (this.EffectFormat != null)
