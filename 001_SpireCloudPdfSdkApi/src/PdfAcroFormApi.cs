@@ -166,7 +166,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // Each call builds fresh collections, so concurrent calls on the same instance share
             // no request state here.
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -193,17 +193,17 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
             // Optional query values are sent only when they are non-null. An empty string still
             // counts as set and is sent.
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // The password travels as a query parameter, in the same way as folder and storage,
             // and only when the caller gives one.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
             // The raw status code is kept for the result even when it is an error code, because
@@ -273,7 +273,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // the two forms will diverge.
             var path_ = "/v1/pdf/{name}/field";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -293,15 +293,15 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (name != null) pathParams.Add("name", Configuration.ApiClient.ParameterToString(name));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // Query parameters follow the same null-only rule as the blocking form, so both forms
             // send identical requests.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
             // The status code is read only after the awaited call completes. No timeout or
@@ -366,7 +366,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // pathParams, which the required-argument checks above guarantee.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -390,14 +390,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // The password is sent in the query only when it is given.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
             // The status code is kept even for errors when no factory throws.
@@ -461,7 +461,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // This must stay identical to the blocking check-box path.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -484,14 +484,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // The optional password is added only when it is non-null.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
             // The status code is read after the await completes.
@@ -552,7 +552,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // only the last path segment differs.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -576,14 +576,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // The password is added to the query only when it is given.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
             // The status code is kept regardless of success.
@@ -645,7 +645,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // This must match the blocking combo box path.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -668,14 +668,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // Optional values are sent only when non-null.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
             // The status code is read after the await.
@@ -736,7 +736,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // The list box path differs from its siblings only in the last segment.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -759,14 +759,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // The password goes in the query only when set.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
             // The status code is kept for the result.
@@ -828,7 +828,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // This must stay identical to the blocking list box path.
             var path_ = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
             var pathParams = new Dictionary<String, String>();
-            var queryParamCollections = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -851,14 +851,14 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (fieldName != null) pathParams.Add("fieldName", Configuration.ApiClient.ParameterToString(fieldName));
 
             // query parameters
-            if (folder != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
-            if (storage != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
+            if (folder != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "folder", folder));
+            if (storage != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "storage", storage));
             // Optional query values are sent only when non-null.
-            if (password != null) queryParamCollections.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
+            if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
-                Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
             // The status code is read after the await completes.
