@@ -162,7 +162,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
 
             // The "{name}" placeholder is filled from pathParams under the key "name". Renaming
             // either side alone leaves the placeholder unfilled in the request path.
-            var path_ = "/v1/pdf/{name}/field";
+            var path = "/v1/pdf/{name}/field";
             // Each call builds fresh collections, so concurrent calls on the same instance share
             // no request state here.
             var pathParams = new Dictionary<String, String>();
@@ -202,7 +202,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
@@ -271,7 +271,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
 
             // This is the same endpoint as the blocking variant. Both must be changed together or
             // the two forms will diverge.
-            var path_ = "/v1/pdf/{name}/field";
+            var path = "/v1/pdf/{name}/field";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -300,7 +300,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
@@ -364,7 +364,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
 
             // Two placeholders are used. Both "name" and "fieldName" keys must be present in
             // pathParams, which the required-argument checks above guarantee.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -396,7 +396,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
@@ -459,7 +459,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'fieldName' when calling PdfAcroFormApi->GetCheckBoxFieldinfo");
 
             // This must stay identical to the blocking check-box path.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/checkBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -490,7 +490,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
@@ -550,7 +550,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
 
             // The combo box endpoint shares its shape with the check box and list box endpoints;
             // only the last path segment differs.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -582,7 +582,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
@@ -643,7 +643,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'fieldName' when calling PdfAcroFormApi->GetComboBoxFieldinfo");
 
             // This must match the blocking combo box path.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/comboBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -674,7 +674,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             
@@ -734,7 +734,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'fieldName' when calling PdfAcroFormApi->GetListBoxFieldinfo");
 
             // The list box path differs from its siblings only in the last segment.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -765,7 +765,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_,
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
 
@@ -826,7 +826,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new ApiException(400, "Missing required parameter 'fieldName' when calling PdfAcroFormApi->GetListBoxFieldinfo");
 
             // This must stay identical to the blocking list box path.
-            var path_ = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
+            var path = "/v1/pdf/{name}/field/{fieldName}/listBoxField";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>();
@@ -857,7 +857,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password));
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_,
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, contentType);
             

@@ -138,7 +138,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             // The {name} and {pageNumber} placeholders are filled from pathParams by key, so the
             // keys added below must match these names exactly. The Annotations segment is sent
             // with its capital letter as written.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/fileattachment";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/fileattachment";
             
             // All request collections are created fresh for each call, so concurrent calls on one
             // instance share no request state.
@@ -204,7 +204,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -282,7 +282,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // This method is async, so an ApiException for a missing parameter above faults the
             // returned task rather than throwing synchronously.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/fileattachment";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/fileattachment";
             
             // Fresh collections for each call keep overlapping async calls on one instance
             // independent.
@@ -339,7 +339,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -413,7 +413,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The {name} and {pageNumber} placeholders must match the pathParams keys below. The
             // Annotations segment keeps its capital letter.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/freetext";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/freetext";
             
             // Request collections are created for each call and never shared between calls.
             var pathParams = new Dictionary<String, String>();
@@ -467,7 +467,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -538,7 +538,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Because the method is async, a missing required parameter faults the task instead of
             // throwing at the call.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/freetext";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/freetext";
             
             // Fresh collections for each call keep concurrent calls apart.
             var pathParams = new Dictionary<String, String>();
@@ -591,7 +591,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -662,7 +662,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The pathParams keys below must match {name} and {pageNumber}; the segment casing is
             // sent as written.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/line";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/line";
             
             // Per-call collections; nothing is carried over between requests.
             var pathParams = new Dictionary<String, String>();
@@ -714,7 +714,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -784,7 +784,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // A missing required parameter above faults the task, because the checks run inside
             // the async method.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/line";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/line";
             
             // New collections are made for each call, so overlapping awaits do not interfere.
             var pathParams = new Dictionary<String, String>();
@@ -837,7 +837,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -907,7 +907,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The placeholders must match the pathParams keys below; the capital A is sent as
             // written.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/link";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/link";
             
             // Collections are built for each call and not shared.
             var pathParams = new Dictionary<String, String>();
@@ -959,7 +959,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1028,7 +1028,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotations' when calling PdfAnnotationApi->AddLinkAnnotation");
             
             // Because the method is async, a failed parameter check faults the returned task.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/link";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/link";
             
             // Per-call collections keep concurrent requests separate.
             var pathParams = new Dictionary<String, String>();
@@ -1080,7 +1080,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1148,7 +1148,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotations' when calling PdfAnnotationApi->AddPopupAnnotation");
             
             // The {name} and {pageNumber} keys below must match these placeholders exactly.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/popup";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/popup";
             
             // Fresh collections are created for each request.
             var pathParams = new Dictionary<String, String>();
@@ -1200,7 +1200,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1269,7 +1269,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotations' when calling PdfAnnotationApi->AddPopupAnnotation");
             
             // The async method turns a failed parameter check into a faulted task.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/popup";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/popup";
             
             // New collections are made for each call.
             var pathParams = new Dictionary<String, String>();
@@ -1321,7 +1321,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1390,7 +1390,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The pathParams keys must match {name} and {pageNumber}; the path ends in the
             // rubberstamp segment.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/rubberstamp";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/rubberstamp";
             
             // Collections are built for each call.
             var pathParams = new Dictionary<String, String>();
@@ -1442,7 +1442,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1512,7 +1512,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // A missing required parameter faults the returned task, since the checks run inside
             // this async method.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/rubberstamp";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/Annotations/rubberstamp";
             
             // Per-call collections keep overlapping requests independent.
             var pathParams = new Dictionary<String, String>();
@@ -1564,7 +1564,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1628,7 +1628,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The path has no page segment, and this method takes no page number, so the ids alone
             // select the annotations to delete.
-            var path_ = "/v1/pdf/{name}/annotations/ids";
+            var path = "/v1/pdf/{name}/annotations/ids";
             
             // Fresh collections for each call.
             var pathParams = new Dictionary<String, String>();
@@ -1669,7 +1669,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1735,7 +1735,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Ids alone choose the annotations; no page is named. Because the method is async, a
             // failed check above faults the task.
-            var path_ = "/v1/pdf/{name}/annotations/ids";
+            var path = "/v1/pdf/{name}/annotations/ids";
             
             // Per-call collections keep concurrent deletes separate.
             var pathParams = new Dictionary<String, String>();
@@ -1772,7 +1772,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1836,7 +1836,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // This is the same path as GetPageAnnotation. Only the HTTP method separates listing
             // from deleting, so the DELETE below must not change.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
             
             // Fresh collections for each call.
             var pathParams = new Dictionary<String, String>();
@@ -1873,7 +1873,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -1938,7 +1938,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Shares its path with the page listing and is distinguished only by DELETE. A failed
             // check above faults the task, because this method is async.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
             
             // New collections are made for each call.
             var pathParams = new Dictionary<String, String>();
@@ -1974,7 +1974,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2037,7 +2037,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // This call takes no destFilePath, unlike the calls that change annotations; only the
             // stored file is named.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -2072,7 +2072,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            IRestResponse response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2137,7 +2137,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // No destFilePath is taken. Because the method is async, a failed parameter check
             // faults the returned task.
-            var path_ = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
+            var path = "/v1/pdf/{name}/pages/{pageNumber}/annotations";
             
             // Per-call collections keep concurrent listings apart.
             var pathParams = new Dictionary<String, String>();
@@ -2171,7 +2171,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             if (password != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "password", password)); // query parameter
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2241,7 +2241,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The id alone locates the annotation, so no page number is part of this path. The
             // pathParams keys must match {name} and {annotationId}.
-            var path_ = "/v1/pdf/{name}/annotations/fileattachment/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/fileattachment/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -2285,7 +2285,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2355,7 +2355,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The id picks the annotation with no page number. Because this method is async, a
             // failed check faults the task.
-            var path_ = "/v1/pdf/{name}/annotations/fileattachment/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/fileattachment/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -2397,7 +2397,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2465,7 +2465,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplaceFreeTextAnnotationByID");
             
             // The pathParams keys must match {name} and {annotationId}; no page is named.
-            var path_ = "/v1/pdf/{name}/annotations/freetext/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/freetext/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -2507,7 +2507,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2577,7 +2577,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Async method: a failed parameter check faults the task. The id alone selects the
             // annotation.
-            var path_ = "/v1/pdf/{name}/annotations/freetext/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/freetext/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -2619,7 +2619,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2688,7 +2688,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // The keys must match {name} and {annotationId}; the id, not a page, selects the
             // annotation.
-            var path_ = "/v1/pdf/{name}/annotations/line/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/line/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -2731,7 +2731,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2801,7 +2801,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Async method: a failed check faults the task. The path is selected by the annotation
             // id.
-            var path_ = "/v1/pdf/{name}/annotations/line/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/line/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -2843,7 +2843,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -2911,7 +2911,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplaceLinkAnnotationByID");
             
             // The keys must match {name} and {annotationId}; no page number is used.
-            var path_ = "/v1/pdf/{name}/annotations/link/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/link/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -2953,7 +2953,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -3023,7 +3023,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             
             // Async method: a failed parameter check faults the task. The id selects the
             // annotation.
-            var path_ = "/v1/pdf/{name}/annotations/link/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/link/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -3065,7 +3065,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -3133,7 +3133,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplacePopupAnnotationByID");
             
             // The keys must match {name} and {annotationId}; the annotation is found by id alone.
-            var path_ = "/v1/pdf/{name}/annotations/popup/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/popup/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -3182,7 +3182,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -3251,7 +3251,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplacePopupAnnotationByID");
             
             // Async method: a failed check faults the task. The id alone selects the popup.
-            var path_ = "/v1/pdf/{name}/annotations/popup/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/popup/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -3300,7 +3300,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -3368,7 +3368,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplaceRubberStampAnnotationByID");
             
             // The keys must match {name} and {annotationId}; no page is part of the path.
-            var path_ = "/v1/pdf/{name}/annotations/rubberstamp/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/rubberstamp/{annotationId}";
             
             // Collections are created for each call.
             var pathParams = new Dictionary<String, String>();
@@ -3411,7 +3411,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) Configuration.ApiClient.CallApi(path_, 
+            var response = (IRestResponse) Configuration.ApiClient.CallApi(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
@@ -3480,7 +3480,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
                 throw new Spire.Cloud.Pdf.Sdk.Client.ApiException(400, "Missing required parameter 'annotation' when calling PdfAnnotationApi->ReplaceRubberStampAnnotationByID");
             
             // Async method: a failed parameter check faults the task. The id selects the stamp.
-            var path_ = "/v1/pdf/{name}/annotations/rubberstamp/{annotationId}";
+            var path = "/v1/pdf/{name}/annotations/rubberstamp/{annotationId}";
             
             // Per-call collections.
             var pathParams = new Dictionary<String, String>();
@@ -3522,7 +3522,7 @@ namespace Spire.Cloud.Pdf.Sdk.Api
             }
 
             // make the HTTP request
-            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                pathParams, httpContentType);
 
