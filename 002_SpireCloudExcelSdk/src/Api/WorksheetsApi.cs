@@ -230,7 +230,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             // The status code is captured before the exception check so it can be returned
             // unchanged on success. Non-success codes are turned into exceptions only when
             // ExceptionFactory is set.
-            HttpStatusCode StatusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
     
             
                 // When ExceptionFactory is null, or returns null for this response, a failing
@@ -245,7 +245,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             // ToDictionary throws on duplicate header names, so a response that repeats a header
             // (for example several Set-Cookie lines) fails here instead of returning. Each value
             // is flattened with ToString.
-            return new ApiResponse<Ranges>((int)StatusCode,
+            return new ApiResponse<Ranges>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(Ranges) Configuration.ApiClient.Deserialize(response, typeof(Ranges)));
             
@@ -344,7 +344,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The raw status is kept for the ApiResponse whether or not the call succeeded.
-            HttpStatusCode StatusCode = localVarResponse.StatusCode;
+            HttpStatusCode statusCode = localVarResponse.StatusCode;
             
             // Errors surface only through ExceptionFactory. Without it, the caller must inspect
             // StatusCode.
@@ -356,7 +356,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
     
             // If the response repeats a header name, ToDictionary throws an ArgumentException
             // here.
-            return new ApiResponse<SingleValue>((int)StatusCode,
+            return new ApiResponse<SingleValue>((int)statusCode,
                 localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(SingleValue) Configuration.ApiClient.Deserialize(localVarResponse, typeof(SingleValue)));
             
@@ -454,7 +454,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The status is captured for the returned ApiResponse.
-            HttpStatusCode StatusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
             
             // This throws only if a factory is configured and it produces an exception for this
             // response.
@@ -465,7 +465,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Duplicate response header names make ToDictionary throw.
-            return new ApiResponse<SingleValue>((int)StatusCode,
+            return new ApiResponse<SingleValue>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(SingleValue) Configuration.ApiClient.Deserialize(response, typeof(SingleValue)));
             
@@ -560,7 +560,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The status is recorded for the caller regardless of outcome.
-            HttpStatusCode StatusCode = localVarResponse.StatusCode;
+            HttpStatusCode statusCode = localVarResponse.StatusCode;
             
             // Without an ExceptionFactory, error responses come back as ordinary results.
             if (ExceptionFactory != null)
@@ -570,7 +570,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Repeated header names in the response cause ToDictionary to throw.
-            return new ApiResponse<Comment>((int)StatusCode,
+            return new ApiResponse<Comment>((int)statusCode,
                 localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(Comment) Configuration.ApiClient.Deserialize(localVarResponse, typeof(Comment)));
             
@@ -666,7 +666,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The raw status is kept for the returned ApiResponse.
-            HttpStatusCode StatusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
             
             // An exception is thrown only when the factory returns one.
             if (ExceptionFactory != null)
@@ -676,7 +676,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Duplicate response header names make ToDictionary throw.
-            return new ApiResponse<Comment>((int)StatusCode,
+            return new ApiResponse<Comment>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(Comment) Configuration.ApiClient.Deserialize(response, typeof(Comment)));
             
@@ -764,7 +764,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The status is kept for the caller.
-            HttpStatusCode StatusCode = localVarResponse.StatusCode;
+            HttpStatusCode statusCode = localVarResponse.StatusCode;
             
             // Error responses throw only through the configured factory.
             if (ExceptionFactory != null)
@@ -774,7 +774,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Repeated header names in the response make ToDictionary throw.
-            return new ApiResponse<Comments>((int)StatusCode,
+            return new ApiResponse<Comments>((int)statusCode,
                 localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(Comments) Configuration.ApiClient.Deserialize(localVarResponse, typeof(Comments)));
             
@@ -862,7 +862,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The raw status code is retained.
-            HttpStatusCode StatusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
             
             // An exception is thrown only if the factory produces one.
             if (ExceptionFactory != null)
@@ -872,7 +872,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Duplicate header names make ToDictionary throw.
-            return new ApiResponse<Comments>((int)StatusCode,
+            return new ApiResponse<Comments>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(Comments) Configuration.ApiClient.Deserialize(response, typeof(Comments)));
             
@@ -970,7 +970,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
                 contentType);
     
             // The status is kept for the returned ApiResponse.
-            HttpStatusCode StatusCode = localVarResponse.StatusCode;
+            HttpStatusCode statusCode = localVarResponse.StatusCode;
             
             // Without a factory, failed lookups such as an out-of-range index return instead of
             // throwing.
@@ -981,7 +981,7 @@ namespace Spire.Cloud.Excel.Sdk.Api
             }
     
             // Duplicate response header names make ToDictionary throw.
-            return new ApiResponse<MergedCell>((int)StatusCode,
+            return new ApiResponse<MergedCell>((int)statusCode,
                 localVarResponse.Headers.ToDictionary(x => x.Name, x => x.Value.ToString())
     ,(MergedCell) Configuration.ApiClient.Deserialize(localVarResponse, typeof(MergedCell)));
             
