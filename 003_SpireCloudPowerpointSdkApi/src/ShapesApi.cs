@@ -137,7 +137,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -146,7 +146,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Shapes>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
         }
@@ -221,7 +221,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -230,7 +230,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Shapes>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
         }
@@ -303,7 +303,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -312,7 +312,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Shapes>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
         }
@@ -385,7 +385,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -394,7 +394,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Shapes>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Shapes) Configuration.ApiClient.Deserialize(response, typeof(Shapes)));
         }
@@ -474,7 +474,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -483,7 +483,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
         }
@@ -563,7 +563,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -572,7 +572,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
         }
@@ -650,7 +650,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -659,7 +659,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
         }
@@ -737,7 +737,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -746,7 +746,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
         }
@@ -831,7 +831,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -840,7 +840,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Portions>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
         }
@@ -925,7 +925,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -934,7 +934,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Portions>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
         }
@@ -1017,7 +1017,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1026,7 +1026,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Portions>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
         }
@@ -1109,7 +1109,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams,
                     httpContentType);
 
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1118,7 +1118,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             }
 
             return new ApiResponse<Portions>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Portions) Configuration.ApiClient.Deserialize(response, typeof(Portions)));
         }
@@ -1220,7 +1220,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // The status code is read before ExceptionFactory runs, and it is kept even when the
             // call did not succeed.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // When no ExceptionFactory is set, an error status is not raised here. It comes back
             // as the StatusCode of the returned ApiResponse, with Data taken from whatever
@@ -1236,7 +1236,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
             // ToDictionary throws ArgumentException if a header name appears twice in the
             // response. Each header value is flattened with ToString.
             return new ApiResponse<ShapeBase>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (ShapeBase) Configuration.ApiClient.Deserialize(response, typeof(ShapeBase)));
             
@@ -1333,7 +1333,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // The status code is captured before the factory runs, so it is returned even for
             // failed calls when no exception is produced.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // A null ExceptionFactory means errors are not thrown and reach the caller only
             // through the status code.
@@ -1345,7 +1345,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // Duplicate response header names make ToDictionary throw ArgumentException.
             return new ApiResponse<ShapeBase>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (ShapeBase) Configuration.ApiClient.Deserialize(response, typeof(ShapeBase)));
             
@@ -1449,7 +1449,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // The status code is kept for the returned ApiResponse whether or not the call
             // succeeded.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // Without an ExceptionFactory, error responses are returned rather than thrown.
             if (ExceptionFactory != null)
@@ -1461,7 +1461,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // ToDictionary throws ArgumentException on a repeated header name.
             return new ApiResponse<Paragraph>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraph) Configuration.ApiClient.Deserialize(response, typeof(Paragraph)));
             
@@ -1560,7 +1560,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     httpContentType);
 
             // The status code is kept even for failed calls.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // A null ExceptionFactory lets error responses through as ordinary return values.
             if (ExceptionFactory != null)
@@ -1571,7 +1571,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // A repeated response header name makes ToDictionary throw.
             return new ApiResponse<Paragraph>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraph) Configuration.ApiClient.Deserialize(response, typeof(Paragraph)));
             
@@ -1665,7 +1665,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
 
             // The status code is returned even on failure when no exception is produced.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // A null ExceptionFactory means error statuses are returned, not thrown.
             if (ExceptionFactory != null)
@@ -1676,7 +1676,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // ToDictionary throws ArgumentException on duplicate header names.
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
             
@@ -1768,7 +1768,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
                     httpContentType);
 
             // The status code is kept for the response regardless of success.
-            HttpStatusCode _statusCode = response.StatusCode;
+            HttpStatusCode statusCode = response.StatusCode;
 
             // Without a factory, error responses reach the caller as ordinary return values.
             if (ExceptionFactory != null)
@@ -1779,7 +1779,7 @@ namespace Spire.Cloud.Powerpoint.Sdk.Api
 
             // A duplicate response header name makes ToDictionary throw.
             return new ApiResponse<Paragraphs>(
-                (int)_statusCode,
+                (int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (Paragraphs) Configuration.ApiClient.Deserialize(response, typeof(Paragraphs)));
             
