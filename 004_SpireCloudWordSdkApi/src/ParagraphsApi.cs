@@ -27,11 +27,11 @@ namespace Spire.Cloud.Word.Sdk.Api
             ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
         }
 
-        public ParagraphsApi(string appId, string appKey, string bathPath)
+        public ParagraphsApi(string appId, string appKey, string basePath)
         {
             // A new Configuration is built from the three arguments, so instances created this way
             // do not share a Configuration object.
-            Configuration = new Client.Configuration(appId, appKey, bathPath);
+            Configuration = new Client.Configuration(appId, appKey, basePath);
             ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
         }
 

@@ -26,10 +26,10 @@ namespace Spire.Cloud.Word.Sdk.Api
             ExceptionFactory = Configuration.DefaultExceptionFactory;
         }
 
-        public SectionsApi(string appId, string appKey, string bathPath = null)
+        public SectionsApi(string appId, string appKey, string basePath = null)
         {
             // The configuration is built from the credentials and optional base path.
-            Configuration = new Configuration(appId, appKey, bathPath);
+            Configuration = new Configuration(appId, appKey, basePath);
             ExceptionFactory = Configuration.DefaultExceptionFactory;
         }
         

@@ -35,9 +35,9 @@ namespace Spire.Cloud.Word.Sdk.Api
             ExceptionFactory = Spire.Cloud.Word.Sdk.Client.Configuration.DefaultExceptionFactory;
         }
 
-        public WordDocumentApi(String appId, String appKey, string bathPath=null)
+        public WordDocumentApi(String appId, String appKey, string basePath=null)
         {
-            Configuration = new Spire.Cloud.Word.Sdk.Client.Configuration(appId, appKey, bathPath);
+            Configuration = new Spire.Cloud.Word.Sdk.Client.Configuration(appId, appKey, basePath);
             ExceptionFactory = Spire.Cloud.Word.Sdk.Client.Configuration.DefaultExceptionFactory;
         }
 
