@@ -159,7 +159,7 @@ namespace Spire.Cloud.Word.Sdk.Api
             
             // The status code is read before any error check. Whether it counts as a failure is
             // decided only by ExceptionFactory, not here.
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             // Each read of ExceptionFactory repeats the multicast check in its getter. A null
             // factory skips error handling, and the response is returned whatever its status.
@@ -176,7 +176,7 @@ namespace Spire.Cloud.Word.Sdk.Api
             // ToDictionary throws ArgumentException if the response carries two headers with the
             // same name, and only the header name is used as the key. Only the status code and
             // headers are kept, and Data is always null for this operation.
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -257,7 +257,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.POST, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -265,7 +265,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -345,7 +345,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -353,7 +353,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -429,7 +429,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -437,7 +437,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -512,7 +512,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -522,7 +522,7 @@ namespace Spire.Cloud.Word.Sdk.Api
 
             // The body is deserialized only after the factory check has passed. The result is cast
             // to List<ObjectInfo>, the same type that is requested from Deserialize.
-            return new ApiResponse<List<ObjectInfo>>((int)StatusCode,
+            return new ApiResponse<List<ObjectInfo>>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (List<ObjectInfo>) Configuration.ApiClient.Deserialize(response, typeof(List<ObjectInfo>)));
             
@@ -593,7 +593,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -601,7 +601,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<List<ObjectInfo>>((int)StatusCode,
+            return new ApiResponse<List<ObjectInfo>>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (List<ObjectInfo>) Configuration.ApiClient.Deserialize(response, typeof(List<ObjectInfo>)));
             
@@ -672,7 +672,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -681,7 +681,7 @@ namespace Spire.Cloud.Word.Sdk.Api
             }
 
             // The returned object comes from ApiClient.Deserialize and is cast to ParagraphFormat.
-            return new ApiResponse<ParagraphFormat>((int)StatusCode,
+            return new ApiResponse<ParagraphFormat>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (ParagraphFormat) Configuration.ApiClient.Deserialize(response, typeof(ParagraphFormat)));
             
@@ -752,7 +752,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -760,7 +760,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<ParagraphFormat>((int)StatusCode,
+            return new ApiResponse<ParagraphFormat>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (ParagraphFormat) Configuration.ApiClient.Deserialize(response, typeof(ParagraphFormat)));
             
@@ -829,7 +829,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -837,7 +837,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<List<ObjectInfo>>((int)StatusCode,
+            return new ApiResponse<List<ObjectInfo>>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (List<ObjectInfo>) Configuration.ApiClient.Deserialize(response, typeof(List<ObjectInfo>)));
             
@@ -902,7 +902,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -910,7 +910,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<List<ObjectInfo>>((int)StatusCode,
+            return new ApiResponse<List<ObjectInfo>>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 (List<ObjectInfo>) Configuration.ApiClient.Deserialize(response, typeof(List<ObjectInfo>)));
             
@@ -997,7 +997,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1005,7 +1005,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -1089,7 +1089,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1097,7 +1097,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -1182,7 +1182,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 pathParams, httpContentType);
 
             
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1190,7 +1190,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
@@ -1272,7 +1272,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 Method.PUT, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
-            System.Net.HttpStatusCode StatusCode = response.StatusCode;
+            System.Net.HttpStatusCode statusCode = response.StatusCode;
 
             if (ExceptionFactory != null)
             {
@@ -1280,7 +1280,7 @@ namespace Spire.Cloud.Word.Sdk.Api
                 if (exception != null) throw exception;
             }
 
-            return new ApiResponse<Object>((int)StatusCode,
+            return new ApiResponse<Object>((int)statusCode,
                 response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
                 null);
             
